@@ -1,0 +1,151 @@
+namespace ZALVINIA.BELTETRA.FileTransfer
+{
+    using System.Runtime.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    [DataContractAttribute(Name="PdI2013DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    internal class PdI2013DC : PdIBase
+    {
+        
+        [OptionalField()]
+        private System.Nullable<System.DateTime> DataFineField;
+        
+        [OptionalField()]
+        private System.Nullable<System.DateTime> DataInizioField;
+        
+        private PdIFileType FileTypeField;
+
+        [OptionalField()]
+        private System.Nullable<int> PaginaFinaleField;
+        
+        [OptionalField()]
+        private System.Nullable<int> PaginaInizialeField;
+
+        private int PeriodoImpostaField;
+        
+        [OptionalField()]
+        private string TipoField;
+
+        [DataMemberAttribute()]
+        internal System.Nullable<System.DateTime> DataFine
+        {
+            get
+            {
+                return this.DataFineField;
+            }
+            set
+            {
+                if ((this.DataFineField.Equals(value) != true))
+                {
+                    this.DataFineField = value;
+                    this.RaisePropertyChanged("DataFine");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        internal System.Nullable<System.DateTime> DataInizio
+        {
+            get
+            {
+                return this.DataInizioField;
+            }
+            set
+            {
+                if ((this.DataInizioField.Equals(value) != true))
+                {
+                    this.DataInizioField = value;
+                    this.RaisePropertyChanged("DataInizio");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true)]
+        internal PdIFileType FileType
+        {
+            get
+            {
+                return this.FileTypeField;
+            }
+            set
+            {
+                if ((this.FileTypeField.Equals(value) != true))
+                {
+                    this.FileTypeField = value;
+                    this.RaisePropertyChanged("FileType");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        internal System.Nullable<int> PaginaFinale
+        {
+            get
+            {
+                return this.PaginaFinaleField;
+            }
+            set
+            {
+                if ((this.PaginaFinaleField.Equals(value) != true))
+                {
+                    this.PaginaFinaleField = value;
+                    this.RaisePropertyChanged("PaginaFinale");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        internal System.Nullable<int> PaginaIniziale
+        {
+            get
+            {
+                return this.PaginaInizialeField;
+            }
+            set
+            {
+                if ((this.PaginaInizialeField.Equals(value) != true))
+                {
+                    this.PaginaInizialeField = value;
+                    this.RaisePropertyChanged("PaginaIniziale");
+                }
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        internal int PeriodoImposta
+        {
+            get
+            {
+                return this.PeriodoImpostaField;
+            }
+            set
+            {
+                if ((this.PeriodoImpostaField.Equals(value) != true))
+                {
+                    this.PeriodoImpostaField = value;
+                    this.RaisePropertyChanged("PeriodoImposta");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        internal string Tipo
+        {
+            get
+            {
+                return this.TipoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TipoField, value) != true))
+                {
+                    this.TipoField = value;
+                    this.RaisePropertyChanged("Tipo");
+                }
+            }
+        }
+    }
+}

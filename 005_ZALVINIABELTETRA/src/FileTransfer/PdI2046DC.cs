@@ -1,0 +1,170 @@
+namespace ZALVINIA.BELTETRA.FileTransfer
+{
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PdI2046DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.SerializableAttribute()]
+    internal class PdI2046DC : PdIBase
+    {
+        private int AnnoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiciTributoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContribuenteField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataTrasmissioneField;
+        
+        private System.DateTime DataVersamentoField;
+        
+        private PdIFileType FileTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ProtocolloEntratelFisconlineField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TipoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        internal int Anno
+        {
+            get
+            {
+                return this.AnnoField;
+            }
+            set
+            {
+                if ((this.AnnoField.Equals(value) != true))
+                {
+                    this.AnnoField = value;
+                    this.RaisePropertyChanged("Anno");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string CodiciTributo
+        {
+            get
+            {
+                return this.CodiciTributoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CodiciTributoField, value) != true))
+                {
+                    this.CodiciTributoField = value;
+                    this.RaisePropertyChanged("CodiciTributo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string Contribuente
+        {
+            get
+            {
+                return this.ContribuenteField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ContribuenteField, value) != true))
+                {
+                    this.ContribuenteField = value;
+                    this.RaisePropertyChanged("Contribuente");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal System.Nullable<System.DateTime> DataTrasmissione
+        {
+            get
+            {
+                return this.DataTrasmissioneField;
+            }
+            set
+            {
+                if ((this.DataTrasmissioneField.Equals(value) != true))
+                {
+                    this.DataTrasmissioneField = value;
+                    this.RaisePropertyChanged("DataTrasmissione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        internal System.DateTime DataVersamento
+        {
+            get
+            {
+                return this.DataVersamentoField;
+            }
+            set
+            {
+                if ((this.DataVersamentoField.Equals(value) != true))
+                {
+                    this.DataVersamentoField = value;
+                    this.RaisePropertyChanged("DataVersamento");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        internal PdIFileType FileType
+        {
+            get
+            {
+                return this.FileTypeField;
+            }
+            set
+            {
+                if ((this.FileTypeField.Equals(value) != true))
+                {
+                    this.FileTypeField = value;
+                    this.RaisePropertyChanged("FileType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string ProtocolloEntratelFisconline
+        {
+            get
+            {
+                return this.ProtocolloEntratelFisconlineField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ProtocolloEntratelFisconlineField, value) != true))
+                {
+                    this.ProtocolloEntratelFisconlineField = value;
+                    this.RaisePropertyChanged("ProtocolloEntratelFisconline");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string Tipo
+        {
+            get
+            {
+                return this.TipoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TipoField, value) != true))
+                {
+                    this.TipoField = value;
+                    this.RaisePropertyChanged("Tipo");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,167 @@
+namespace ZALVINIA.BELTETRA.ServizioCS
+{
+    /// <summary>
+    /// Data contract for a received-document record. It carries both the supplier's issue date and
+    /// the local registration data. The wire name must stay as declared.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="InfoPdI2003DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [global::System.SerializableAttribute()]
+    internal class InfoPdI2003DC : InfoTypedPdIDC
+    {
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceDestinatarioField;
+        
+        /// <summary>
+        /// Both dates are nullable, so each can be absent independently. An absent date is null,
+        /// not MinValue.
+        /// </summary>
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataEmissioneFornitoreField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataRegistrazioneField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NumeroFatturaFornitoreField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NumeroRegistrazioneField;
+        
+        /// <summary>
+        /// Absent in the payload means 0, which is indistinguishable from a sent zero.
+        /// </summary>
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PeriodoImpostaField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SezionaleField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal string CodiceDestinatario
+        {
+            get
+            {
+                return this.CodiceDestinatarioField;
+            }
+            set
+            {
+                // Reference comparison: equal text in a different instance still counts as a
+                // change.
+                if ((object.ReferenceEquals(this.CodiceDestinatarioField, value) != true))
+                {
+                    this.CodiceDestinatarioField = value;
+                    this.RaisePropertyChanged("CodiceDestinatario");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal System.Nullable<System.DateTime> DataEmissioneFornitore
+        {
+            get
+            {
+                return this.DataEmissioneFornitoreField;
+            }
+            set
+            {
+                // Null to null is equal and null to a date is a change. A Kind-only difference is
+                // not a change.
+                if ((this.DataEmissioneFornitoreField.Equals(value) != true))
+                {
+                    this.DataEmissioneFornitoreField = value;
+                    this.RaisePropertyChanged("DataEmissioneFornitore");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal System.Nullable<System.DateTime> DataRegistrazione
+        {
+            get
+            {
+                return this.DataRegistrazioneField;
+            }
+            set
+            {
+                if ((this.DataRegistrazioneField.Equals(value) != true))
+                {
+                    this.DataRegistrazioneField = value;
+                    this.RaisePropertyChanged("DataRegistrazione");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal string NumeroFatturaFornitore
+        {
+            get
+            {
+                return this.NumeroFatturaFornitoreField;
+            }
+            set
+            {
+                // The supplier's number and the registration number are separate members. Nothing
+                // here keeps them consistent with each other.
+                if ((object.ReferenceEquals(this.NumeroFatturaFornitoreField, value) != true))
+                {
+                    this.NumeroFatturaFornitoreField = value;
+                    this.RaisePropertyChanged("NumeroFatturaFornitore");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal string NumeroRegistrazione
+        {
+            get
+            {
+                return this.NumeroRegistrazioneField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.NumeroRegistrazioneField, value) != true))
+                {
+                    this.NumeroRegistrazioneField = value;
+                    this.RaisePropertyChanged("NumeroRegistrazione");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal int PeriodoImposta
+        {
+            get
+            {
+                return this.PeriodoImpostaField;
+            }
+            set
+            {
+                if ((this.PeriodoImpostaField.Equals(value) != true))
+                {
+                    this.PeriodoImpostaField = value;
+                    this.RaisePropertyChanged("PeriodoImposta");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        internal string Sezionale
+        {
+            get
+            {
+                return this.SezionaleField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SezionaleField, value) != true))
+                {
+                    this.SezionaleField = value;
+                    this.RaisePropertyChanged("Sezionale");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace ZALVINIA.BELTETRA.ServizioCS {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InfoPdI2059DC", Namespace="http://www.solradex.com/CS/2015/11")]
+    [System.SerializableAttribute()]
+    internal class InfoPdI2059DC : ZALVINIA.BELTETRA.ServizioCS.InfoTypedPdIDC {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceDestinatarioField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DataRegistrazioneField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PeriodoImpostaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SezionaleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string CodiceDestinatario {
+            get {
+                return this.CodiceDestinatarioField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodiceDestinatarioField, value) != true)) {
+                    this.CodiceDestinatarioField = value;
+                    this.RaisePropertyChanged("CodiceDestinatario");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal System.DateTime DataRegistrazione {
+            get {
+                return this.DataRegistrazioneField;
+            }
+            set {
+                if ((this.DataRegistrazioneField.Equals(value) != true)) {
+                    this.DataRegistrazioneField = value;
+                    this.RaisePropertyChanged("DataRegistrazione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal int PeriodoImposta {
+            get {
+                return this.PeriodoImpostaField;
+            }
+            set {
+                if ((this.PeriodoImpostaField.Equals(value) != true)) {
+                    this.PeriodoImpostaField = value;
+                    this.RaisePropertyChanged("PeriodoImposta");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string Sezionale {
+            get {
+                return this.SezionaleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SezionaleField, value) != true)) {
+                    this.SezionaleField = value;
+                    this.RaisePropertyChanged("Sezionale");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,110 @@
+namespace ZALVINIA.BELTETRA.ServizioCS
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InfoPdI2078DC", Namespace="http://www.vendor.example/CS/2015/11")]
+    [System.SerializableAttribute()]
+    internal class InfoPdI2078DC : ZALVINIA.BELTETRA.ServizioCS.InfoTypedPdIDC
+    {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodiceFiscaleSoggettoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> DataComunicazioneField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DenominazioneSoggettoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PeriodoRiferimentoAnnoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TipoComunicazioneField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string CodiceFiscaleSoggetto
+        {
+            get
+            {
+                return this.CodiceFiscaleSoggettoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CodiceFiscaleSoggettoField, value) != true))
+                {
+                    this.CodiceFiscaleSoggettoField = value;
+                    this.RaisePropertyChanged("CodiceFiscaleSoggetto");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal System.Nullable<System.DateTime> DataComunicazione
+        {
+            get
+            {
+                return this.DataComunicazioneField;
+            }
+            set
+            {
+                if ((this.DataComunicazioneField.Equals(value) != true))
+                {
+                    this.DataComunicazioneField = value;
+                    this.RaisePropertyChanged("DataComunicazione");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string DenominazioneSoggetto
+        {
+            get
+            {
+                return this.DenominazioneSoggettoField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DenominazioneSoggettoField, value) != true))
+                {
+                    this.DenominazioneSoggettoField = value;
+                    this.RaisePropertyChanged("DenominazioneSoggetto");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal int PeriodoRiferimentoAnno
+        {
+            get
+            {
+                return this.PeriodoRiferimentoAnnoField;
+            }
+            set
+            {
+                if ((this.PeriodoRiferimentoAnnoField.Equals(value) != true))
+                {
+                    this.PeriodoRiferimentoAnnoField = value;
+                    this.RaisePropertyChanged("PeriodoRiferimentoAnno");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        internal string TipoComunicazione
+        {
+            get
+            {
+                return this.TipoComunicazioneField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TipoComunicazioneField, value) != true))
+                {
+                    this.TipoComunicazioneField = value;
+                    this.RaisePropertyChanged("TipoComunicazione");
+                }
+            }
+        }
+    }
+}
