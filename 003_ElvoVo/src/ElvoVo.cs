@@ -91,6 +91,18 @@ namespace ElvoVo
         {
             return "http://www.w3.org/2001/XMLSchema";
         }
+        /// <summary>
+        /// converte l'array di recordset ricevuto da COM in un array di ADODB.Recordset, nello stesso ordine
+        /// </summary>
+        public Recordset[] COMToNETCOMRecordset(System.Array comRecordset)
+        {
+            List<Recordset> recordsets = new List<Recordset>();
+            foreach (object item in comRecordset)
+            {
+                recordsets.Add((Recordset)item);
+            }
+            return recordsets.ToArray();
+        }
         #endregion
         #region Metodi ausiliari
         /// <summary>
