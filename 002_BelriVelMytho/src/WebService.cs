@@ -186,6 +186,11 @@ namespace BelriVel.Mytho
                                     // quantity is left unset rather than being sent as zero.
                                     newproduct.QuantityInStock = GetQuantity(rw["qta_disponib_imm"]);
                                     newproduct.QuantityReorder = GetQuantity(rw["qta_punto_riord"]);
+                                    newproduct.ShowInStockNote = false;
+                                    newproduct.ShowIfOutOfStock = true;
+                                    newproduct.SaleIfOutOfStock = true;
+                                    newproduct.SaleIfOutOfStockScenario = 0;
+                                    newproduct.ShowDaysToship = false;
                                     // Convert.ToInt32 on text accepts only whole numbers, so a
                                     // weight such as "1.5" throws FormatException and ends the
                                     // batch.
