@@ -92,7 +92,7 @@ namespace ZALVINIA.BELTETRA
 
                 // The ticket must be requested first; its value and the client IP feed the digest
                 // below, so each authentication needs a fresh ticket.
-                TicketOutputDC dcTicket = client.GetTicket(new BaseUserIdentityInputDC { Username = userName });
+                TicketOutputDC dcTicket = client.GetTicket(new ZALVINIA.BELTETRA.UserAuthentication.BaseUserIdentityInputDC { Username = userName });
                 // Credential hash: SHA-1 of the lowercased user name and lowercased password,
                 // encoded ISO-8859-1 and rendered as 40 uppercase hex characters. Because both are
                 // lowercased, passwords differing only in case produce the same hash.

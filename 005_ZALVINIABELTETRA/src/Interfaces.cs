@@ -46,7 +46,13 @@ namespace ZALVINIA.BELTETRA
         LibroCespiti = 2012,
         GiornaleMagazzino = 2013,
         Inventario = 2015,
-        Bilancio = 2016
+        Bilancio = 2016,
+        ComunicazioneDatiFatturePA = 2017,
+        DichiarazioniIntento = 2018,
+        QuadroVF23ACC = 2019,
+        RiepilogoMensileNumericoFatture = 2020,
+        ModelloMoltePlurisoggetti = 2021,
+        ModelloMoltePlurisoggettiDM = 2022
     }
 
     public interface ISoggetto

@@ -8,6 +8,9 @@ namespace ZALVINIA.BELTETRA.FileTransfer {
     internal enum PdIFileType {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
+        none = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
         pdf = 1,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
