@@ -13,6 +13,7 @@ namespace Host
             switch (command)
             {
                 case "shop": return ShopCommand.Run(rest);
+                case "archive": return ArchiveCommand.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Host <command> ...   (commands: sepa, shop, invoices, archive)");
                     return 2;
