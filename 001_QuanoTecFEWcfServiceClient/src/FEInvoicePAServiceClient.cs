@@ -389,6 +389,19 @@ namespace QuanoTec.FE.WcfService.Client
             return sendingResults.ToArray();
         }
 
+        public void UnfreezeInvoice( string invoiceId )
+        {
+            try
+            {
+                this.InitializeProxy();
+                this.proxy.UnfreezeInvoice( invoiceId );
+            }
+            catch( FaultException ex )
+            {
+                throw new Exception( ex.Message );
+            }
+        }
+
         /// <summary>
         /// Never returns null; a null reply becomes an empty array.
         /// </summary>
@@ -486,6 +499,19 @@ namespace QuanoTec.FE.WcfService.Client
             }
 
             return state;
+        }
+
+        public void UnfreezeIncomingInvoice( string incomingInvoiceId )
+        {
+            try
+            {
+                this.InitializeProxy();
+                this.proxy.UnfreezeIncomingInvoice( incomingInvoiceId );
+            }
+            catch( FaultException ex )
+            {
+                throw new Exception( ex.Message );
+            }
         }
 
         /// <summary>
@@ -662,6 +688,19 @@ namespace QuanoTec.FE.WcfService.Client
             {
                 this.InitializeProxy();
                 this.proxy.RejectIncomingInvoiceB2B( incomingInvoiceB2BId, reason );
+            }
+            catch( FaultException ex )
+            {
+                throw new Exception( ex.Message );
+            }
+        }
+
+        public void UnfreezeIncomingInvoiceB2B( string incomingInvoiceB2BId )
+        {
+            try
+            {
+                this.InitializeProxy();
+                this.proxy.UnfreezeIncomingInvoiceB2B( incomingInvoiceB2BId );
             }
             catch( FaultException ex )
             {

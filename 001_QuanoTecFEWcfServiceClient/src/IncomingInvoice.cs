@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using QuanoTec.FE.Enumerations;
-using QuanoTec.FE.WcfService.Client.FEWcfService;
 
 namespace QuanoTec.FE.WcfService.Client
 {
@@ -37,6 +36,8 @@ namespace QuanoTec.FE.WcfService.Client
 
         public bool Completed { get; private set; }
 
+        public bool Freezed { get; private set; }
+
         public string RejectReason { get; set; }
 
         public DocumentType DocumentType { get; set; }
@@ -67,6 +68,7 @@ namespace QuanoTec.FE.WcfService.Client
             // Numeric casts: client enums must match the service values one to one.
             State = (IncomingInvoicePAProcessingState)incomingInvoice.State;
             Completed = incomingInvoice.Completed;
+            Freezed = incomingInvoice.Freezed;
             RejectReason = incomingInvoice.RejectReason;
             DocumentType = (DocumentType)incomingInvoice.DocumentType;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using QuanoTec.FE.Enumerations;
-using QuanoTec.FE.WcfService.Client.FEWcfService;
 
 namespace QuanoTec.FE.WcfService.Client
 {
@@ -40,6 +39,10 @@ namespace QuanoTec.FE.WcfService.Client
 
         public bool NoticeRejected { get; private set; }
 
+        public bool Freezed { get; private set; }
+
+        public string KeySource { get; private set; }
+
         internal void CopyFrom(FEWcfService.IncomingInvoiceB2B incomingInvoiceB2B)
         {
             Id = incomingInvoiceB2B.Id;
@@ -69,6 +72,8 @@ namespace QuanoTec.FE.WcfService.Client
             SdIId = incomingInvoiceB2B.SdIId;
             NoticeDescription = incomingInvoiceB2B.NoticeDescription;
             DocumentType = (DocumentType) incomingInvoiceB2B.DocumentType;
+            Freezed = incomingInvoiceB2B.Freezed;
+            KeySource = incomingInvoiceB2B.KeySource;
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using QuanoTec.FE.Enumerations;
-using QuanoTec.FE.WcfService.Client.FEWcfService;
 
 namespace QuanoTec.FE.WcfService.Client
 {

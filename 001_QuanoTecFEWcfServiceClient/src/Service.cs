@@ -1,6 +1,5 @@
 namespace QuanoTec.FE.WcfService.Client
 {
-    using QuanoTec.FE.WcfService.Client.FEWcfService;
     using QuanoTec.FE.Enumerations;
     using System.ComponentModel;
     using System.Collections.Generic;
@@ -97,7 +96,6 @@ namespace QuanoTec.FE.WcfService.Client
     using System.Runtime.InteropServices;
     using System.Text;
     using QuanoTec.FE.Enumerations;
-    using QuanoTec.FE.WcfService.Client.FEWcfService;
 
 
     #region FEInvoicePAWcfClient

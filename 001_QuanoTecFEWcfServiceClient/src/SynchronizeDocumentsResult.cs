@@ -33,7 +33,7 @@ namespace QuanoTec.FE.WcfService.Client
             {
                 // The value is recomputed on every read. CopyFrom must have set LogInfoSet first,
                 // because Where throws on a null set.
-                return LogInfoSet.Where(p => (p.Type == LogMessageType.Error)).Count() > 0;
+                return LogInfoSet.Where(p => (p.Type == (int)QuanoTec.FE.Enumerations.LogInfoType.Error)).Count() > 0;
             }
         }
 

@@ -22,6 +22,9 @@ namespace QuanoTec.FE.WcfService.Client.FEWcfService
         private int KeepLogMaxDaysField;
 
         [OptionalField]
+        private int MaxOccurenceErrorField;
+
+        [OptionalField]
         private int SendingPAExpiryTimeLimitField;
 
         [OptionalField]
@@ -79,6 +82,23 @@ namespace QuanoTec.FE.WcfService.Client.FEWcfService
                 {
                     KeepLogMaxDaysField = value;
                     RaisePropertyChanged("KeepLogMaxDays");
+                }
+            }
+        }
+
+        [DataMember]
+        internal int MaxOccurenceError
+        {
+            get
+            {
+                return MaxOccurenceErrorField;
+            }
+            set
+            {
+                if (!MaxOccurenceErrorField.Equals(value))
+                {
+                    MaxOccurenceErrorField = value;
+                    RaisePropertyChanged("MaxOccurenceError");
                 }
             }
         }
