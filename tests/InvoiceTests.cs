@@ -283,8 +283,9 @@ namespace BackEnd.Tests
             using (Open(out client, "0.9.0.0|0.9.1.0"))
             using (client)
             {
+                string version = System.Diagnostics.FileVersionInfo.GetVersionInfo(typeof(FEInvoicePAServiceClient).Assembly.Location).FileVersion;
                 Exception ex = Assert.Throws<Exception>(() => client.RetrieveSettings());
-                Assert.StartsWith("Attenzione, la versione client 1.0.0.0 del Servizio FE non è compatibile", ex.Message);
+                Assert.StartsWith("Attenzione, la versione client " + version + " del Servizio FE non è compatibile", ex.Message);
             }
         }
     }

@@ -270,7 +270,7 @@ namespace FEService
             item.Invoice.Completed = true;
             AddNotice(item, new CustomerNoticeResultSdIResult[0]);
             Log(item.Logs, Information, "AcceptIncomingInvoice", incomingInvoiceId, "Invoice accepted.");
-            SettleOutgoing(item, true, null);
+            SettleOutgoing(item, true, null, "AcceptIncomingInvoice");
         }
 
         public void RejectIncomingInvoice(string incomingInvoiceId, string reason)
@@ -280,7 +280,7 @@ namespace FEService
             item.Invoice.RejectReason = reason;
             AddNotice(item, new[] { new CustomerNoticeResultSdIResult { Reason = reason } });
             Log(item.Logs, Information, "RejectIncomingInvoice", incomingInvoiceId, "Invoice rejected: " + reason);
-            SettleOutgoing(item, false, reason);
+            SettleOutgoing(item, false, reason, "RejectIncomingInvoice");
         }
 
         public IncomingInvoiceState RetrieveIncomingInvoiceState(string incomingInvoiceId)
@@ -424,7 +424,7 @@ namespace FEService
                     invoice.Status = accepted ? IncomingInvoiceB2BStatus.Accepted : IncomingInvoiceB2BStatus.Rejected;
                     invoice.Completed = accepted;
                     Log(item.Logs, Information, "ExecuteInvoiceProcessing", invoice.Id, "Invoice " + invoice.Status + ".");
-                    SettleOutgoing(item, accepted, item.Reason);
+                    SettleOutgoing(item, accepted, item.Reason, "ExecuteInvoiceProcessing");
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace FEService
         /// <summary>
         /// Passes the recipient's answer on to the originating outgoing invoice.
         /// </summary>
-        private void SettleOutgoing(Incoming item, bool accepted, string reason)
+        private void SettleOutgoing(Incoming item, bool accepted, string reason, string logSource)
         {
             Outgoing source = FindOutgoing(item.OutgoingId);
             if (source == null)
@@ -549,7 +549,7 @@ namespace FEService
             {
                 source.State.NoticeResultDescription = reason;
             }
-            Log(source.Logs, Information, "ExecuteInvoiceProcessing", source.Invoice.Id, (accepted ? "Accepted" : "Refused") + " by " + item.CompanyCode + (reason != null ? ": " + reason : "."));
+            Log(source.Logs, Information, logSource, source.Invoice.Id, (accepted ? "Accepted" : "Refused") + " by " + item.CompanyCode + (reason != null ? ": " + reason : "."));
         }
 
         private void AddNotice(Incoming item, CustomerNoticeResultSdIResult[] sdIResults)
