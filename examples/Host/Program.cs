@@ -14,6 +14,7 @@ namespace Host
             {
                 case "shop": return ShopCommand.Run(rest);
                 case "archive": return ArchiveCommand.Run(rest);
+                case "invoices": return InvoicesCommand.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Host <command> ...   (commands: sepa, shop, invoices, archive)");
                     return 2;
