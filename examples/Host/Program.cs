@@ -12,6 +12,7 @@ namespace Host
             Array.Copy(args, args.Length - rest.Length, rest, 0, rest.Length);
             switch (command)
             {
+                case "sepa": return SepaCommand.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Host <command> ...   (commands: sepa, shop, invoices, archive)");
                     return 2;
