@@ -15,6 +15,7 @@ namespace Host
                 case "shop": return ShopCommand.Run(rest);
                 case "archive": return ArchiveCommand.Run(rest);
                 case "invoices": return InvoicesCommand.Run(rest);
+                case "sepa": return SepaCommand.Run(rest);
                 default:
                     Console.Error.WriteLine("usage: Host <command> ...   (commands: sepa, shop, invoices, archive)");
                     return 2;
