@@ -34,7 +34,11 @@ namespace ArchiveService
             {
                 host.Open();
                 Console.WriteLine("Listening on " + host.BaseAddress + " (" + users.Count + " users, store " + Path.GetFullPath(args[1]) + "). Press Enter to stop.");
-                Console.ReadLine();
+                if (Console.ReadLine() == null)
+                {
+                    // No console input (started in the background): run until killed.
+                    System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+                }
             }
             return 0;
         }
