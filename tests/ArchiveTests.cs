@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Threading;
 using ArchiveService;
@@ -22,11 +20,7 @@ namespace BackEnd.Tests
 
         public ArchiveFixture()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            BaseAddress = "http://127.0.0.1:" + port + "/cs-test.service.example/";
+            BaseAddress = "http://127.0.0.1:" + FreePort.Next() + "/cs-test.service.example/";
             host = new ArchiveServiceHost(BaseAddress, Store, new Dictionary<string, string> { { "mario", "Segreta" } });
             host.Open();
         }

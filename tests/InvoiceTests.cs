@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using QuanoTec.FE.Enumerations;
 using QuanoTec.FE.WcfService.Client;
@@ -16,11 +14,7 @@ namespace BackEnd.Tests
 
         private static System.ServiceModel.ServiceHost Open(out FEInvoicePAServiceClient client, string versions = null)
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            string address = "net.tcp://127.0.0.1:" + port + "/FE";
+            string address = "net.tcp://127.0.0.1:" + FreePort.Next() + "/FE";
             System.ServiceModel.ServiceHost host = FEService.Program.Start(address, versions);
             client = new FEInvoicePAServiceClient(address);
             return host;
