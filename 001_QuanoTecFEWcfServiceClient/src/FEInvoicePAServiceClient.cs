@@ -16,8 +16,8 @@ namespace QuanoTec.FE.WcfService.Client
     public class FEInvoicePAServiceClient : IFEInvoicePAServiceClient, IDisposable
     {
         /// <summary>
-        /// Created once by InitializeProxy and reused for every call; set back to null only by
-        /// Dispose.
+        /// Created once by InitializeProxy and reused for every call; set back to null by Dispose
+        /// or when the version check fails.
         /// </summary>
         private FEWcfService.FEInvoicePAServiceClient proxy;
         private string uri;
@@ -727,7 +727,7 @@ namespace QuanoTec.FE.WcfService.Client
         }
 
         /// <summary>
-        /// Closes the channel only when it is Opened; a faulted or created channel is just dropped.
+        /// Closes the channel when it is Opened; a faulted or created channel is aborted.
         /// A second call does nothing.
         /// </summary>
         protected virtual void Dispose( bool disposing )
@@ -739,6 +739,10 @@ namespace QuanoTec.FE.WcfService.Client
                     if( this.proxy.State == CommunicationState.Opened )
                     {
                         this.proxy.Close();
+                    }
+                    else
+                    {
+                        this.proxy.Abort();
                     }
 
                     // After this, a further service call builds a new proxy because
@@ -756,8 +760,8 @@ namespace QuanoTec.FE.WcfService.Client
         }
 
         /// <summary>
-        /// The version check runs right after the proxy is created; if it throws, the proxy field
-        /// stays set, so later calls skip the check.
+        /// The version check runs right after the proxy is created; if it throws, the proxy is
+        /// aborted and cleared, so the next call checks again.
         /// </summary>
         private void InitializeProxy()
         {
@@ -768,7 +772,17 @@ namespace QuanoTec.FE.WcfService.Client
 
             NetTcpBinding binding = CreateBinding();
             this.proxy = new FEWcfService.FEInvoicePAServiceClient( binding, new EndpointAddress( this.uri ) );
-            this.VerifyServiceVersion();
+            this.disposed = false;
+            try
+            {
+                this.VerifyServiceVersion();
+            }
+            catch
+            {
+                this.proxy.Abort();
+                this.proxy = null;
+                throw;
+            }
         }
 
         private static NetTcpBinding CreateBinding()
