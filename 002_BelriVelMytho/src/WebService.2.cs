@@ -40,7 +40,7 @@ namespace BelriVel.Mytho
                     // prices strings must each carry their own header.
                     string[] importingItems = xmlItems.Split(new string[] { ";*;" }, StringSplitOptions.None);
                     string[] importingPrices = xmlPrices.Split(new string[] { ";*;" }, StringSplitOptions.None);
-                    if (importingItems.GetLength(0) > 0)
+                    if (importingItems.GetLength(0) > 1)
                     {
                         // Every column is created as text, so each numeric or date field below is
                         // converted from its string form on every use.
@@ -277,7 +277,7 @@ namespace BelriVel.Mytho
                 try
                 {
                     string[] importingCustomers = xmlCustomers.Split(new string[] { ";*;" }, StringSplitOptions.None);
-                    if (importingCustomers.GetLength(0) > 0)
+                    if (importingCustomers.GetLength(0) > 1)
                     {
                         DataTable dtCustomers = CreateDataTableFromArray(importingCustomers);
 
@@ -403,6 +403,8 @@ namespace BelriVel.Mytho
                                 if (resultOrdersList.IsError)
                                 {
                                     errors.Add("Errore in fase di lettura ordini da E-Commerce: - " + resultOrdersList.ErrorDetails);
+                                    resultOrdersList.Dispose();
+                                    return ordersList;
                                 }
 
                                 // When no orders are found, "Nessun record da elaborare" goes into
@@ -510,6 +512,8 @@ namespace BelriVel.Mytho
                             if (resultList.IsError)
                             {
                                 errors.Add("Errore in fase di lettura lista vettori: - " + resultList.ErrorDetails);
+                                resultList.Dispose();
+                                return shippingTypeList;
                             }
 
                             foreach (CommonApplicationServices.Contracts.IShippingTypeEntity shippingType in resultList.Data.ShippingTypeList)
