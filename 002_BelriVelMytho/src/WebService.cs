@@ -66,13 +66,13 @@ namespace BelriVel.Mytho
         /// record from being sent. For products only, it can also list property names in
         /// FieldsToSkip, and those properties are cleared before sending.
         /// </summary>
-        public event LoadingEntityHandler LoadingEntity;
+        public event LoadingEntityHandler LoadingEntity = delegate { };
         /// <summary>
         /// Raised after each send that was not cancelled, with Ok true, or with Ok false and the
         /// service's error text in Error. A cancelled record gets no LoadedEntity event and adds no
         /// log line.
         /// </summary>
-        public event LoadedEntityHandler LoadedEntity;
+        public event LoadedEntityHandler LoadedEntity = delegate { };
 
         #endregion
         #region "Private variables"
@@ -121,7 +121,7 @@ namespace BelriVel.Mytho
                     string[] itemsArray = xmlItems.Split(new string[] { ";*;" }, StringSplitOptions.None);
                     string[] pricesArray = xmlPrices.Split(new string[] { ";*;" }, StringSplitOptions.None);
 
-                    if ((itemsArray.GetLength(0) > 0))
+                    if ((itemsArray.GetLength(0) > 1))
                     {
 
                         // Both tables take their column names from their own header lines. Every
@@ -671,7 +671,7 @@ namespace BelriVel.Mytho
                     // Uses the same ";*;" line and ";|;" field format as the item input, with the
                     // column names on the first line.
                     string[] customersArray = xmlCustomers.Split(new string[] { ";*;" }, StringSplitOptions.None);
-                    if ((customersArray.GetLength(0) > 0))
+                    if ((customersArray.GetLength(0) > 1))
                     {
 
                         DataTable customersTable = CreateDataTableFromArray(customersArray);
@@ -844,6 +844,8 @@ namespace BelriVel.Mytho
 
                         if (result.IsError) {
                             errors.Add("Errore in fase di lettura ordini da E-Commerce: - " + result.ErrorDetails);
+                            result.Dispose();
+                            return orders;
                         }
 
                         // No orders adds "Nessun record da elaborare" to errors and leaves the
@@ -971,6 +973,8 @@ namespace BelriVel.Mytho
                         if (result.IsError)
                         {
                             errors.Add("Errore in fase di lettura lista vettori: - " + result.ErrorDetails);
+                            result.Dispose();
+                            return shippingTypes;
                         }
 
                         // Each listed shipping type is fetched again individually, and the text is
