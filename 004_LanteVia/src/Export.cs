@@ -149,8 +149,8 @@ namespace LanteVia
 	internal class ExportSepa
 	{
 		/// <summary>
-		/// These lists live as long as this instance and are never cleared here, so a second
-		/// DoExport returns the earlier entries again plus the new ones.
+		/// These lists are recreated at the start of each DoExport, so every call returns only
+		/// its own entries.
 		/// </summary>
 		private ElvoVo.ElvoVo elvoVo = new ElvoVo.ElvoVo();
 		private ElvoVo.ErroriSepa erroriSepa = new ErroriSepa();
@@ -178,6 +178,10 @@ namespace LanteVia
 
         public void DoExportSepa(ISepaParameters args, System.Array comRecordset, ref string[,] arrayErrori, ref string[,] arrayWarning, ref string[,] arrayMndtId, ref string[] arrayDistinte)
 		{
+			listErr = new ErroriSepaList();
+			listWrn = new WarningSepaList();
+			listMndtId = new MandatiSepaList();
+			listDistinte = new DistinteSepaList();
 			try
 			{
 				Dictionary<string, string> objectParam = elvoVo.CreateParameterDictionary(args.Specializer);
@@ -193,8 +197,7 @@ namespace LanteVia
 
                 args.Specializer = specializer;
 
-                // An empty recordset array skips the module, and the caller gets only what is
-                // already in the lists.
+                // An empty recordset array skips the module, and the caller gets empty lists.
                 if (COMRecordset.Length > 0)
 				{
 					objNet.Execute(args, COMRecordset, listErr ,listWrn, objectParam, controlliUs, listMndtId, listDistinte);
