@@ -82,30 +82,32 @@ namespace ZALVINIA.BELTETRA
 
             using (UserAuthenticationClient client = new UserAuthenticationClient(binding, endpointAddress))
             {
-                // The scope is never disposed; it keeps this client's channel as the current
-                // operation context so the header below is attached to the outgoing calls.
-                OperationContextScope scope = new OperationContextScope(client.InnerChannel);
-                // Every call carries a "Language" header in namespace "KnosCSServices" with value
-                // "it".
-                MessageHeader header = MessageHeader.CreateHeader("Language", "KnosCSServices", "it");
-                OperationContext.Current.OutgoingMessageHeaders.Add(header);
+                // The scope keeps this client's channel as the current operation context while
+                // the calls below run, so the header below is attached to the outgoing calls.
+                using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
+                {
+                    // Every call carries a "Language" header in namespace "KnosCSServices" with value
+                    // "it".
+                    MessageHeader header = MessageHeader.CreateHeader("Language", "KnosCSServices", "it");
+                    OperationContext.Current.OutgoingMessageHeaders.Add(header);
 
-                // The ticket must be requested first; its value and the client IP feed the digest
-                // below, so each authentication needs a fresh ticket.
-                TicketOutputDC dcTicket = client.GetTicket(new ZALVINIA.BELTETRA.UserAuthentication.BaseUserIdentityInputDC { Username = userName });
-                // Credential hash: SHA-1 of the lowercased user name and lowercased password,
-                // encoded ISO-8859-1 and rendered as 40 uppercase hex characters. Because both are
-                // lowercased, passwords differing only in case produce the same hash.
-                String hash = CalculateSHA1(Encoding.GetEncoding("ISO-8859-1").GetBytes(userName.ToLower() + password.ToLower()));
-                // Digest binds the credential hash to this ticket and the client IP the server
-                // reported. The order is lowercased user name, IP, uppercase hash, ticket.
-                // Changing the order or casing makes the server reject the digest.
-                string appD = CalculateSHA1(Encoding.GetEncoding("ISO-8859-1").GetBytes(userName.ToLower() + dcTicket.ClientIPAddress + hash.ToUpper() + dcTicket.Ticket));
-                AuthenticationOutputDC dcAuthentication = client.DigestAuthentication(new DigestAuthenticationInputDC { Digest = appD, Ticket = dcTicket.Ticket, UserName = userName });
+                    // The ticket must be requested first; its value and the client IP feed the digest
+                    // below, so each authentication needs a fresh ticket.
+                    TicketOutputDC dcTicket = client.GetTicket(new ZALVINIA.BELTETRA.UserAuthentication.BaseUserIdentityInputDC { Username = userName });
+                    // Credential hash: SHA-1 of the lowercased user name and lowercased password,
+                    // encoded ISO-8859-1 and rendered as 40 uppercase hex characters. Because both are
+                    // lowercased, passwords differing only in case produce the same hash.
+                    String hash = CalculateSHA1(Encoding.GetEncoding("ISO-8859-1").GetBytes(userName.ToLower() + password.ToLower()));
+                    // Digest binds the credential hash to this ticket and the client IP the server
+                    // reported. The order is lowercased user name, IP, uppercase hash, ticket.
+                    // Changing the order or casing makes the server reject the digest.
+                    string appD = CalculateSHA1(Encoding.GetEncoding("ISO-8859-1").GetBytes(userName.ToLower() + dcTicket.ClientIPAddress + hash.ToUpper() + dcTicket.Ticket));
+                    AuthenticationOutputDC dcAuthentication = client.DigestAuthentication(new DigestAuthenticationInputDC { Digest = appD, Ticket = dcTicket.Ticket, UserName = userName });
 
-                // Stores the token that UploadDocument sends together with the user name on every
-                // upload.
-                this.securityToken = dcAuthentication.UserIdentity.SecurityToken;
+                    // Stores the token that UploadDocument sends together with the user name on every
+                    // upload.
+                    this.securityToken = dcAuthentication.UserIdentity.SecurityToken;
+                }
             }
         }
 
@@ -360,18 +362,20 @@ namespace ZALVINIA.BELTETRA
                 // The SOAP tracer attaches only when enabled in configuration, and only to the
                 // file-transfer endpoint.
                 AddMessageInspector(fileTransferClient.Endpoint);
-                OperationContextScope scope = new OperationContextScope(fileTransferClient.InnerChannel);
-                MessageHeader header = MessageHeader.CreateHeader("Language", "KnosCSServices", "it");
-                OperationContext.Current.OutgoingMessageHeaders.Add(header);
-
-                var userIndentityInput = new UserIdentityInputDC()
+                using (OperationContextScope scope = new OperationContextScope(fileTransferClient.InnerChannel))
                 {
-                    SecurityToken = this.securityToken,
-                    Username = this.userName
-                };
+                    MessageHeader header = MessageHeader.CreateHeader("Language", "KnosCSServices", "it");
+                    OperationContext.Current.OutgoingMessageHeaders.Add(header);
 
-                var uploadPdIOutput = fileTransferClient.UploadTypedPdI(userIndentityInput, uploadTypedPdIInputDC);
-                return uploadPdIOutput;
+                    var userIndentityInput = new UserIdentityInputDC()
+                    {
+                        SecurityToken = this.securityToken,
+                        Username = this.userName
+                    };
+
+                    var uploadPdIOutput = fileTransferClient.UploadTypedPdI(userIndentityInput, uploadTypedPdIInputDC);
+                    return uploadPdIOutput;
+                }
             }
         }
 
