@@ -234,14 +234,15 @@ namespace ZALVINIA.BELTETRA
                     {
                         result.Add("Numero documento nullo.");
                     }
-                    // Same half-filled name test as for the holder, but it runs regardless of
-                    // RagioneSociale. Cognome set, Nome empty and a RagioneSociale given still
+                    // Same half-filled name test as for the holder, applied here only when a
+                    // RagioneSociale is given. Cognome set, Nome empty and a RagioneSociale given still
                     // adds the Nome message, and the next block is then skipped because
                     // RagioneSociale is present.
-                    if (!string.IsNullOrEmpty(SoggettoDestinatario.Cognome) &&
+                    if (!string.IsNullOrEmpty(SoggettoDestinatario.RagioneSociale) &&
+                        (!string.IsNullOrEmpty(SoggettoDestinatario.Cognome) &&
                         string.IsNullOrEmpty(SoggettoDestinatario.Nome) ||
                         string.IsNullOrEmpty(SoggettoDestinatario.Cognome) &&
-                        !string.IsNullOrEmpty(SoggettoDestinatario.Nome))
+                        !string.IsNullOrEmpty(SoggettoDestinatario.Nome)))
                     {
                         if (string.IsNullOrEmpty(SoggettoDestinatario.Cognome))
                         {
