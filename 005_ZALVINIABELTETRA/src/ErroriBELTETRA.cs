@@ -37,7 +37,7 @@ namespace ZALVINIA.BELTETRA
             // GetFileLineNumber gives 0 when no debug symbols are found, so Riga is then "0".
             StackTrace st = new StackTrace(ex, true);
             StackFrame sf = st.GetFrame(0);
-            string rowErr = sf.GetFileLineNumber().ToString();
+            string rowErr = sf != null ? sf.GetFileLineNumber().ToString() : "0";
             string numErr;
             numErr = "";
             // The Win32Exception check comes first, so with an outer COMException and an inner
@@ -78,7 +78,7 @@ namespace ZALVINIA.BELTETRA
             int id = desErr.IndexOf("Fault Code:", StringComparison.OrdinalIgnoreCase);
             if (id >= 0) {
                 if(numErr =="")
-                    numErr     = desErr.Substring(id + 11,5).Trim();
+                    numErr     = desErr.Substring(id + 11, Math.Min(5, desErr.Length - id - 11)).Trim();
                 desErr    = desErr.Substring(id);
             }
             Add(numErr,desErr, ex.Source,"",rowErr, DateTime.Now.ToString("dd/MM/yyyy"),"0");
