@@ -246,7 +246,7 @@ namespace RalnoRel
                         cBIPaymentInstructionInformation.Dbtr.PstlAdr = cBIPostalAddress6;
                         cBIGenericIdentification1 = new CBIGenericIdentification1();
                         //24_11_2015: Correzione su valorizazione tag xml di tipo debitore
-                        if (companyData.Fields["cod_cfisc"] == null)
+                        if (String.IsNullOrEmpty(companyData.Fields["cod_cfisc"].Value.ToString()))
                         {
                             cBIGenericIdentification1.Id = companyData.Fields["cod_piva"].Value.ToString();
                         }
@@ -331,9 +331,8 @@ namespace RalnoRel
                         TrovatiErrori = true;
                     }
 
-                    // A missing creditor IBAN is detected only as DBNull. An empty string passes
-                    // this check, but then fails on Substring(0, 2) in the BIC tests that follow.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value == System.DBNull.Value)
+                    // A missing creditor IBAN is detected as DBNull or as an empty string.
+                    if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice IBAN della banca del creditore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -343,7 +342,7 @@ namespace RalnoRel
                     // For IT and SM accounts the bank is found from the IBAN itself, and no
                     // CdtrAgt is emitted (see the matching test below). The IBAN must be at least
                     // 2 characters long.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice BIC della banca del creditore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -390,7 +389,7 @@ namespace RalnoRel
 
                     // This is the mirror of the BIC check above. CdtrAgt is written only for
                     // non-IT/SM IBANs that have a BIC. IT and SM payments leave it out.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         CBIBranchAndFinancialInstitutionIdentification3 cBIBranchAndFinancialInstitutionIdentification3 = new CBIBranchAndFinancialInstitutionIdentification3();
                         cBIBranchAndFinancialInstitutionIdentification3.FinInstnId = new CBIFinancialInstitutionIdentification2();
@@ -507,8 +506,8 @@ namespace RalnoRel
                     }
                     cBICreditTransferTransactionInformation.Cdtr.Id = cBIParty1Choice;
                     CBIAccountIdentification1 cBIAccountIdentification = new CBIAccountIdentification1();
-                    // The creditor IBAN is written as stored. The checks above only guard against
-                    // DBNull.
+                    // The creditor IBAN is written as stored. The checks above guard against
+                    // DBNull and empty values.
                     cBIAccountIdentification.IBAN = ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString();
                     CBICashAccount1 cBICashAccount = new CBICashAccount1();
                     cBICashAccount.Id = cBIAccountIdentification;
@@ -581,6 +580,7 @@ namespace RalnoRel
                             // return, so listDistinte holds just the batches whose files passed
                             // the schema.
                             listDistinte.Add(cdnDistEffetti);
+                            nomeFileOriginale = "";
                         }
 
                         // Per-batch state is reset here so that the next row starts a new header,
@@ -612,8 +612,8 @@ namespace RalnoRel
             {
                 listErr.Add(string.Empty, ex.Message, "WelvaNia.CreateDatiSepaBonifici", string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty);
                 // The rename is attempted only when the failing batch had no data errors.
-                // nomeFileOriginale keeps the last path serialized in this run. cdnDistEffetti is
-                // the batch in progress when the exception occurred.
+                // nomeFileOriginale holds a path only while that file awaits validation.
+                // cdnDistEffetti is the batch in progress when the exception occurred.
                 if (!TrovatiErrori)
                 {
                     if (File.Exists(nomeFileOriginale))
@@ -979,7 +979,7 @@ namespace RalnoRel
                         TrovatiErrori = true;
                     }
 
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value == System.DBNull.Value)
+                    if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "  Codice IBAN della banca del debitore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -987,7 +987,7 @@ namespace RalnoRel
 
                     // A BIC is required only for debtor IBANs outside IT and SM. The IBAN must be
                     // at least 2 characters long.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice BIC della banca del debitore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -1104,7 +1104,7 @@ namespace RalnoRel
 
                     // The same IT/SM rule as for credit transfers applies: the debtor BIC is
                     // written only for foreign IBANs that have one.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         directDebitTransactionInformation.DbtrAgt = new Incassi.CBIBranchAndFinancialInstitutionIdentification3();
                         directDebitTransactionInformation.DbtrAgt.FinInstnId = new Incassi.CBIFinancialInstitutionIdentification5Choice();
@@ -1297,8 +1297,8 @@ namespace RalnoRel
                         {
                             //Creazione e validazione del file Xml
                             this.SerializeXML(text, cBISDDReqLogMsg);
-                            // The path is remembered so that a later exception can rename this
-                            // file.
+                            // The path is remembered so that an exception during validation can
+                            // rename this file.
                             nomeFileOriginale = text;
                             System.Xml.Schema.XmlSchema schema = this.GetXmlSchemaRID();
                             // If validation raises an exception, the catch renames this file and
@@ -1306,6 +1306,7 @@ namespace RalnoRel
                             this.elvoVo.ValidateXMLFromSchema(text, schema);
                             listWrn.Add(string.Empty, " Creato file:  " + text, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                             listDistinte.Add(cdnDistEffetti);
+                            nomeFileOriginale = "";
                         }
                         // Per-batch state is reset so the next row starts a new header and a new
                         // instruction.
@@ -1313,9 +1314,11 @@ namespace RalnoRel
                         cdnDistEffetti = "";
                         NumScad = 1;
                         NumRigaSdd = 1;
-                        // SeqTp is reset so that the first row of the next batch always opens a
-                        // new payment instruction, even with the same sequence type and date.
+                        // SeqTp and datScadenza are reset so that the first row of the next batch
+                        // always opens a new payment instruction, even with the same sequence type
+                        // and date.
                         SeqTp = "";
+                        datScadenza = "";
                         if (TrovatiErrori)
                         {
                             listErr.Add(string.Empty, "*****FINE CON ERRORI " + DateTime.Now.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss"), string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty);
@@ -1335,8 +1338,8 @@ namespace RalnoRel
             }
             catch (Exception ex)
             {
-                // Same recovery as for credit transfers: rename the last serialized file only when
-                // the failing batch had no data errors.
+                // Same recovery as for credit transfers: rename the file awaiting validation only
+                // when the failing batch had no data errors.
                 listErr.Add(string.Empty, ex.Message, "WelvaNia.CreateDatiSepaRID", string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty);
                 if (!TrovatiErrori)
                 {
@@ -1568,6 +1571,7 @@ namespace RalnoRel
                     listWrn.Add(string.Empty, " Creato file:  " + text, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                     // The batch is recorded only after validation returns without an exception.
                     listDistinte.Add(cdnDistEffetti);
+                    nomeFileOriginale = "";
                 }
 
                 datDistEffetti = "";
