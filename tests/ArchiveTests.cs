@@ -179,6 +179,11 @@ namespace BackEnd.Tests
                 "Codice Fiscale e Partita IVA del Soggetto Destinatario nulli. Inserire il Codice Fiscale se Persona fisica altrimenti la Partita IVA.",
                 "Dati mancanti nel documento." }, Enumerable.Range(0, errors.GetLength(1)).Select(i => errors[1, i]));
             Assert.Equal(stored, StoredCount());
+
+            // A recipient with a surname and no first name gets the missing-name message once.
+            document = Document(DocumentTypeId.FattureEmesse, "a.xml", new byte[] { 1 });
+            document.SoggettoDestinatario = new SoggettoDestinatario { IdPaese = "IT", CodiceFiscale = "RSSMRA80A01F205X", Cognome = "Rossi" };
+            Assert.Equal(new[] { "Nome del Soggetto Destinatario nullo." }, document.Validate());
         }
 
         [Theory]

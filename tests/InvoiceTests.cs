@@ -280,6 +280,8 @@ namespace BackEnd.Tests
                 string version = System.Diagnostics.FileVersionInfo.GetVersionInfo(typeof(FEInvoicePAServiceClient).Assembly.Location).FileVersion;
                 Exception ex = Assert.Throws<Exception>(() => client.RetrieveSettings());
                 Assert.StartsWith("Attenzione, la versione client " + version + " del Servizio FE non è compatibile", ex.Message);
+                // The check runs again on the next call instead of letting it through.
+                Assert.Throws<Exception>(() => client.RetrieveSettings());
             }
         }
     }

@@ -21,6 +21,7 @@ namespace BackEnd.Tests
         private readonly string dir = Path.Combine(Path.GetTempPath(), "sepa-" + Guid.NewGuid().ToString("N"));
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+        private readonly ISepaParameters export = new Export();
         private string[,] errors, warnings, mandates;
         private string[] batches;
 
@@ -55,6 +56,17 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "1-20240205-101", "2-20240205-101" }, doc.Descendants(ns + "EndToEndId").Select(e => e.Value));
             Assert.Equal("COBADEFFXXX", doc.Descendants(ns + "BIC").Single().Value);
             Assert.Equal(new[] { "AZ12345X", "01234567890", "BNCLRA80A01F205X", "DE811234567" }, doc.Descendants(ns + "Othr").Select(e => e.Element(ns + "Id").Value));
+        }
+
+        [Fact]
+        public void Type7_company_without_tax_code_is_identified_by_its_VAT_number()
+        {
+            Export("7", Rows(Fields7,
+                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12"),
+                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT||09876543210|AZ12345X"));
+
+            XDocument doc = Valid("BNI_101_20240131.xml", "WelvaNia.CBIPaymentRequest.00.04.00.xsd");
+            Assert.Equal("09876543210", doc.Descendants(doc.Root.Name.Namespace + "Othr").ElementAt(1).Element(doc.Root.Name.Namespace + "Id").Value);
         }
 
         [Fact]
@@ -130,9 +142,62 @@ namespace BackEnd.Tests
             Assert.Empty(Directory.GetFiles(dir));
         }
 
+        [Fact]
+        public void A_second_DoExport_on_the_same_object_returns_only_its_own_results()
+        {
+            Recordset company = Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X");
+            Export("7", Rows(Fields7,
+                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12"), company);
+            Export("7", Rows(Fields7,
+                "102|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-10|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13"), company);
+
+            Assert.Equal(new[] { "102" }, batches);
+            Assert.Equal(1, Column(warnings, 1).Count(l => l.StartsWith(" Creato file: ")));
+        }
+
+        [Fact]
+        public void Empty_creditor_IBAN_is_reported_and_the_next_batch_is_still_written()
+        {
+            Recordset rows = Rows(Fields7,
+                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12",
+                "102|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-10|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13");
+            rows.MoveFirst();
+            rows.Fields["CO_SCADENZEcod_iban"].Value = "";
+            rows.MoveNext();
+            Export("7", rows, Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+
+            Assert.Equal(new[] { "102" }, batches);
+            Assert.StartsWith("*****FINE CON ERRORI ", Column(errors, 1).Single());
+            Assert.Contains("    Codice IBAN della banca del creditore non presente.", Column(warnings, 1));
+        }
+
+        [Fact]
+        public void A_failing_batch_leaves_the_file_of_an_earlier_batch_as_written()
+        {
+            Export("7", Rows(Fields7,
+                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12",
+                "102|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F||Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13"),
+                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+
+            Assert.Equal(new[] { "101" }, batches);
+            Assert.Equal(new[] { "BNI_101_20240131.xml" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void Type9_next_batch_with_the_same_due_date_opens_its_own_instruction()
+        {
+            Export("9", Rows("cdn_dist_effetti|dat_distinta|cod_banca|cod_agenzia|cod_cuc_banca|CO_AGENZIA_AZIsig_iban|CO_AGENZIA_AZIsig_bban|id_creditore|CA_BANCHEcod_abi|cod_rifer_mit|cod_sia|SeqTp|dat_scadenza|ind_tipo_cod_deb|num_scadenza|cod_clifor|CA_AGENZIE_CLFcod_banca|cod_cli_deb|dat_sott_mand|CO_SCADENZEcod_iban|CA_AGENZIE_CLFsig_bic|des_cauvers_cbi|val_da_pagare_doc|cod_id_mand_sepa|cod_id_mand_util|cod_cfisc|cod_piva|cdn_appalto|des_ragsoc|cdn_sede_amm|des_indir|cod_cap|des_localita|sig_prov|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis",
+                "201|2024-03-01|B01|A01||IT60X0542811101000000123456||IT12ZZZ0000001234567890|05428|RIF01|A1B2C||2024-03-10|1|11|C001|B10|C001|2023-11-15|IT02L1234512345123456789012||Canone|120.50|MND-C001-01||VRDGPP70B02L219Y||APP1|Verdi Giuseppe|0|||||Corso Francia 8|10138|Torino|TO",
+                "202|2024-03-01|B01|A01||IT60X0542811101000000123456||IT12ZZZ0000001234567890|05428|RIF01|A1B2C||2024-03-10|1|12|C001|B10|C001|2023-11-15|IT02L1234512345123456789012||Canone|80|MND-C001-01||VRDGPP70B02L219Y||APP1|Verdi Giuseppe|0|||||Corso Francia 8|10138|Torino|TO"),
+                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+
+            Assert.Equal(new[] { "201", "202" }, batches);
+            XDocument doc = Valid("RID_202_20240301.xml", "WelvaNia.CBISDDReqLogMsg.00.01.00.xsd");
+            Assert.Equal(new[] { "80" }, doc.Descendants(doc.Root.Name.Namespace + "InstdAmt").Select(e => e.Value));
+        }
+
         private void Export(string tipoExport, Recordset rows, Recordset company, string specializer = "<ROOT/>")
         {
-            ISepaParameters export = new Export();
             export.FileNameAssembly = "RalnoRel";
             export.ClassName = "RalnoRel.WelvaNia";
             export.TipoExport = tipoExport;

@@ -143,6 +143,22 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void Exports_run_without_event_handlers_and_report_input_with_no_records()
+        {
+            WebService plain = new WebService { AppID = "shop1", Token = "tok" };
+            plain.ItemsExport(Table(ItemColumns, new[] { "cod_art=A1", "prg_art=1", "cod_agg=SKU1", "des_articolo=Chair", "prc_iva=22", "qta_peso_lordo_kg=3" }),
+                Table(PriceColumns), store + Path.DirectorySeparatorChar);
+
+            Assert.Null(plain.Errors);
+            Assert.Equal("Chair", Stored("products.xml", "/products/product[ItemSKU='SKU1']/Name"));
+
+            plain.ItemsExport("", "", store + Path.DirectorySeparatorChar);
+            Assert.Equal(new[] { "Nessun record da elaborare" }, plain.Errors);
+            plain.CustomersExport(Table(CustomerColumns));
+            Assert.Equal(new[] { "Nessun record da elaborare" }, plain.Errors);
+        }
+
+        [Fact]
         public void CustomersExport_sends_users_and_goes_on_after_a_rejected_one()
         {
             service.CustomersExport(Table(CustomerColumns,
@@ -196,6 +212,18 @@ namespace BackEnd.Tests
             Assert.StartsWith("Errore in fase di lettura ordine E-Commerce: 6 - ", Assert.Single(service.Errors));
             Assert.Equal(2, lines.Length);
             Assert.StartsWith("5;|;a@x.example;|;", lines[1]);
+        }
+
+        [Fact]
+        public void A_list_that_cannot_be_read_gives_one_error_and_an_empty_result()
+        {
+            WriteOrders("<order oxId='1' paymentStatusCode='40' paymentStatusDate='never'/>");
+            File.WriteAllText(Path.Combine(store, "shipping-types.xml"), "<shippingTypes>");
+
+            Assert.Equal("", service.OrdersImport("03/01/2024", "03/31/2024"));
+            Assert.StartsWith("Errore in fase di lettura ordini da E-Commerce: - orders.xml: ", Assert.Single(service.Errors));
+            Assert.Equal("", service.GetShippingTypeList());
+            Assert.StartsWith("Errore in fase di lettura lista vettori: - shipping-types.xml: ", Assert.Single(service.Errors));
         }
 
         [Fact]
