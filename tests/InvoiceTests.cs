@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // Part 001: the e-invoicing client against the FEService stand-in, opened on a free port per test.
+    // QuanoTec.FE.WcfService.Client: the e-invoicing client against the FEService stand-in, opened on a free port per test.
     public class InvoiceTests
     {
         private const string Xml = "<FatturaElettronica><Numero>{0}</Numero><ImportoTotaleDocumento>122.00</ImportoTotaleDocumento></FatturaElettronica>";
