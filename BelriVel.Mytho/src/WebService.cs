@@ -438,29 +438,29 @@ namespace BelriVel.Mytho
         /// value and its VAT-included flag, and the flag field is empty only when the level itself
         /// is null.
         /// </summary>
-        private string GetProductEntityRec(IProductEntity imageEntity)
+        private string GetProductEntityRec(IProductEntity product)
         {
-            string itemRec = imageEntity.ItemSKU + ";|;" +
-                                   imageEntity.Name + ";|;" +
-                                   imageEntity.Description + ";|;" +
-                                   imageEntity.LongDescription + ";|;" +
-                                   (imageEntity.TaxRate.HasValue ? imageEntity.TaxRate.ToString() : "") + ";|;" +
-                                   imageEntity.BigImgFileName + ";|;" +
-                                   imageEntity.SmallImgFileName + ";|;" +
-                                   (imageEntity.Category1 != null ? imageEntity.Category1.Name : "") + ";|;" +
-                                   (imageEntity.Category2 != null ? imageEntity.Category2.Name : "") + ";|;" +
-                                   (imageEntity.Category3 != null ? imageEntity.Category3.Name : "") + ";|;" +
-                                   ((imageEntity.QuantityInStock == null || !imageEntity.QuantityInStock.Value.HasValue) ? "" : imageEntity.QuantityInStock.Value.ToString()) + ";|;" +
-                                   ((imageEntity.QuantityReorder == null || !imageEntity.QuantityReorder.Value.HasValue) ? "" : imageEntity.QuantityReorder.Value.ToString()) + ";|;" +
-                                   (imageEntity.Weight.HasValue ? imageEntity.Weight.ToString() : "") + ";|;" +
-                                   ((imageEntity.Price == null || !imageEntity.Price.Value.HasValue) ? "" : imageEntity.Price.Value.ToString()) + ";|;" +
-                                   (imageEntity.Price != null ? imageEntity.Price.VATIncluded.ToString() : "") + ";|;" +
-                                   ((imageEntity.Price1 == null || !imageEntity.Price1.Value.HasValue) ? "" : imageEntity.Price1.Value.ToString()) + ";|;" +
-                                   (imageEntity.Price1 != null ? imageEntity.Price1.VATIncluded.ToString() : "") + ";|;" +
-                                   ((imageEntity.Price2 == null || !imageEntity.Price2.Value.HasValue) ? "" : imageEntity.Price2.Value.ToString()) + ";|;" +
-                                   (imageEntity.Price2 != null ? imageEntity.Price2.VATIncluded.ToString() : "") + ";|;" +
-                                   ((imageEntity.Price3 == null || !imageEntity.Price3.Value.HasValue) ? "" : imageEntity.Price3.Value.ToString()) + ";|;" +
-                                   (imageEntity.Price3 != null ? imageEntity.Price3.VATIncluded.ToString() : "");
+            string itemRec = product.ItemSKU + ";|;" +
+                                   product.Name + ";|;" +
+                                   product.Description + ";|;" +
+                                   product.LongDescription + ";|;" +
+                                   (product.TaxRate.HasValue ? product.TaxRate.ToString() : "") + ";|;" +
+                                   product.BigImgFileName + ";|;" +
+                                   product.SmallImgFileName + ";|;" +
+                                   (product.Category1 != null ? product.Category1.Name : "") + ";|;" +
+                                   (product.Category2 != null ? product.Category2.Name : "") + ";|;" +
+                                   (product.Category3 != null ? product.Category3.Name : "") + ";|;" +
+                                   ((product.QuantityInStock == null || !product.QuantityInStock.Value.HasValue) ? "" : product.QuantityInStock.Value.ToString()) + ";|;" +
+                                   ((product.QuantityReorder == null || !product.QuantityReorder.Value.HasValue) ? "" : product.QuantityReorder.Value.ToString()) + ";|;" +
+                                   (product.Weight.HasValue ? product.Weight.ToString() : "") + ";|;" +
+                                   ((product.Price == null || !product.Price.Value.HasValue) ? "" : product.Price.Value.ToString()) + ";|;" +
+                                   (product.Price != null ? product.Price.VATIncluded.ToString() : "") + ";|;" +
+                                   ((product.Price1 == null || !product.Price1.Value.HasValue) ? "" : product.Price1.Value.ToString()) + ";|;" +
+                                   (product.Price1 != null ? product.Price1.VATIncluded.ToString() : "") + ";|;" +
+                                   ((product.Price2 == null || !product.Price2.Value.HasValue) ? "" : product.Price2.Value.ToString()) + ";|;" +
+                                   (product.Price2 != null ? product.Price2.VATIncluded.ToString() : "") + ";|;" +
+                                   ((product.Price3 == null || !product.Price3.Value.HasValue) ? "" : product.Price3.Value.ToString()) + ";|;" +
+                                   (product.Price3 != null ? product.Price3.VATIncluded.ToString() : "");
             return itemRec;
         }
 
