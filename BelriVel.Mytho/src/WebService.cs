@@ -440,7 +440,7 @@ namespace BelriVel.Mytho
         /// </summary>
         private string GetProductEntityRec(IProductEntity product)
         {
-            string itemRec = product.ItemSKU + ";|;" +
+            return product.ItemSKU + ";|;" +
                                    product.Name + ";|;" +
                                    product.Description + ";|;" +
                                    product.LongDescription + ";|;" +
@@ -461,7 +461,6 @@ namespace BelriVel.Mytho
                                    (product.Price2 != null ? product.Price2.VATIncluded.ToString() : "") + ";|;" +
                                    ((product.Price3 == null || !product.Price3.Value.HasValue) ? "" : product.Price3.Value.ToString()) + ";|;" +
                                    (product.Price3 != null ? product.Price3.VATIncluded.ToString() : "");
-            return itemRec;
         }
 
         /// <summary>
@@ -470,10 +469,9 @@ namespace BelriVel.Mytho
         /// </summary>
         private string GetImageEntityRec(IImageGalleryEntity imageEntity, int imageNumber)
         {
-            string productRec = imageEntity.FileName + ";|;" +
+            return imageEntity.FileName + ";|;" +
                                    imageEntity.Image.StrBytes.Length + ";|;" +
                                    imageNumber.ToString();
-            return productRec;
         }
 
         /// <summary>
@@ -483,7 +481,7 @@ namespace BelriVel.Mytho
         /// </summary>
         private string GetUserEntityRec(IUserEntity user)
         {
-            string userRec = user.Email + ";|;" +
+            return user.Email + ";|;" +
                                    user.FirstName + ";|;" +
                                    user.LastName + ";|;" +
                                    user.Company + ";|;" +
@@ -513,7 +511,6 @@ namespace BelriVel.Mytho
                                    user.ShippingTitle + ";|;" +
                                    user.FiscalCode + ";|;" +
                                    (user.BirthDate.HasValue ? user.BirthDate.ToString() : "");
-            return userRec;
         }
 
         /// <summary>
