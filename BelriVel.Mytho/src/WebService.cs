@@ -586,7 +586,7 @@ namespace BelriVel.Mytho
         {
             ICategoryEntity newCategory = CategoryFactory.NewCategoryEntity();
             newCategory.Name = categoryName;
-            ((IOxatisEntity)newCategory).OxId = 0;
+            newCategory.OxId = 0;
             return newCategory;
         }
 
