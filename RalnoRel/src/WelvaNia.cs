@@ -298,7 +298,7 @@ namespace RalnoRel
                     // the three. These checks must agree with the identifier chosen further down.
                     if (args.IndSoggettiSepa == "C")
                     {
-                        if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString()))
+                        if (string.IsNullOrEmpty(comRecordset[0].Fields["cod_cuc"].Value.ToString()))
                         {
                             listWrn.Add(string.Empty, "    Codice CUC non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                             TrovatiErrori = true;
@@ -309,7 +309,7 @@ namespace RalnoRel
                     {
                         // In "F" mode the codice fiscale becomes the creditor id and must be
                         // present.
-                        if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString()))
+                        if (string.IsNullOrEmpty(comRecordset[0].Fields["cod_cfisc"].Value.ToString()))
                         {
                             listWrn.Add(string.Empty, "    Codice fiscale non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                             TrovatiErrori = true;
@@ -319,20 +319,20 @@ namespace RalnoRel
                     else if (args.IndSoggettiSepa == "I")
                     {
                         // In "I" mode the partita IVA becomes the creditor id and must be present.
-                        if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_piva"].Value.ToString()))
+                        if (string.IsNullOrEmpty(comRecordset[0].Fields["cod_piva"].Value.ToString()))
                         {
                             listWrn.Add(string.Empty, "    Partita iva non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                             TrovatiErrori = true;
                         }
                     }
-                    else if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString()) && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString()) && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_piva"].Value.ToString()))
+                    else if (string.IsNullOrEmpty(comRecordset[0].Fields["cod_cuc"].Value.ToString()) && string.IsNullOrEmpty(comRecordset[0].Fields["cod_cfisc"].Value.ToString()) && string.IsNullOrEmpty(comRecordset[0].Fields["cod_piva"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice CUC, codice fiscale e partita iva del creditore non presenti.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
                     }
 
                     // A missing creditor IBAN is detected as DBNull or as an empty string.
-                    if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()))
+                    if (string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice IBAN della banca del creditore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -342,7 +342,7 @@ namespace RalnoRel
                     // For IT and SM accounts the bank is found from the IBAN itself, and no
                     // CdtrAgt is emitted (see the matching test below). The IBAN must be at least
                     // 2 characters long.
-                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()) && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice BIC della banca del creditore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -353,7 +353,7 @@ namespace RalnoRel
                     // InstrId is the 1-based position of the instalment inside its batch. It
                     // restarts at 1 for each batch.
                     cBICreditTransferTransactionInformation.PmtId.InstrId = iNumeroSCRI.ToString();
-                    cBICreditTransferTransactionInformation.PmtId.EndToEndId = ((ADODB._Recordset)comRecordset[0]).Fields["num_scadenza"].Value.ToString() + "-" + ((DateTime)((ADODB._Recordset)comRecordset[0]).Fields["dat_scadenza"].Value).ToString("yyyy''MM''dd") + "-" + ((ADODB._Recordset)comRecordset[0]).Fields["cdn_dist_effetti"].Value.ToString();
+                    cBICreditTransferTransactionInformation.PmtId.EndToEndId = comRecordset[0].Fields["num_scadenza"].Value.ToString() + "-" + ((DateTime)comRecordset[0].Fields["dat_scadenza"].Value).ToString("yyyy''MM''dd") + "-" + comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString();
                     // The id is num_scadenza-yyyyMMdd-batch. Trailing slashes are trimmed, so the
                     // value cannot end in '/'.
                     cBICreditTransferTransactionInformation.PmtId.EndToEndId = cBICreditTransferTransactionInformation.PmtId.EndToEndId.TrimEnd('/');
@@ -362,7 +362,7 @@ namespace RalnoRel
                     cBICreditTransferTransactionInformation.PmtTpInf.CtgyPurp.ItemElementName = ItemChoiceType1.Cd;
                     // ind_clifor "C" (customer) gives category purpose OTHR. Suppliers, and rows
                     // where the field is null, give SUPP.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["ind_clifor"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["ind_clifor"].Value.ToString() == "C")
+                    if (comRecordset[0].Fields["ind_clifor"].Value != System.DBNull.Value && comRecordset[0].Fields["ind_clifor"].Value.ToString() == "C")
                     {
                         cBICreditTransferTransactionInformation.PmtTpInf.CtgyPurp.Item = "OTHR";
                     }
@@ -376,7 +376,7 @@ namespace RalnoRel
                     // val_da_pagare_doc is read with its sign flipped, so a payable stored as
                     // -150.456 becomes 150.456. It is then rounded to 2 decimals with the default
                     // banker's rounding: 150.456 gives 150.46, and 2.345 gives 2.34.
-                    decimal num = -(decimal)((ADODB._Recordset)comRecordset[0]).Fields["val_da_pagare_doc"].Value;
+                    decimal num = -(decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
                     num = System.Math.Round(num, 2);
                     // CtrlSum is the sum of the already rounded amounts, so it always equals the
                     // sum of the InstdAmt values written, for example 150.46 + 2.34 = 152.80.
@@ -389,51 +389,51 @@ namespace RalnoRel
 
                     // This is the mirror of the BIC check above. CdtrAgt is written only for
                     // non-IT/SM IBANs that have a BIC. IT and SM payments leave it out.
-                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()) && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         CBIBranchAndFinancialInstitutionIdentification3 cBIBranchAndFinancialInstitutionIdentification3 = new CBIBranchAndFinancialInstitutionIdentification3();
                         cBIBranchAndFinancialInstitutionIdentification3.FinInstnId = new CBIFinancialInstitutionIdentification2();
-                        cBIBranchAndFinancialInstitutionIdentification3.FinInstnId.BIC = ((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString();
+                        cBIBranchAndFinancialInstitutionIdentification3.FinInstnId.BIC = comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString();
                         cBICreditTransferTransactionInformation.CdtrAgt = cBIBranchAndFinancialInstitutionIdentification3;
                     }
                     // The name is always written. The address block is written only when at least
                     // one of its four parts is present.
                     CBIPartyIdentification3 cBIPartyIdentification3 = new CBIPartyIdentification3();
-                    cBIPartyIdentification3.Nm = ((ADODB._Recordset)comRecordset[0]).Fields["des_ragsoc"].Value.ToString();
-                    if ((((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString() != "" || (((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"].Value.ToString() != "" || (((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString() != "" || (((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"].Value.ToString() != "")))))
+                    cBIPartyIdentification3.Nm = comRecordset[0].Fields["des_ragsoc"].Value.ToString();
+                    if ((comRecordset[0].Fields["des_indir_fis"] != null && comRecordset[0].Fields["des_indir_fis"].Value.ToString() != "" || (comRecordset[0].Fields["cod_cap_fis"] != null && comRecordset[0].Fields["cod_cap_fis"].Value.ToString() != "" || (comRecordset[0].Fields["des_localita_fis"] != null && comRecordset[0].Fields["des_localita_fis"].Value.ToString() != "" || (comRecordset[0].Fields["sig_prov_fis"] != null && comRecordset[0].Fields["sig_prov_fis"].Value.ToString() != "")))))
                     {
                         cBIPostalAddress6 = new CBIPostalAddress6();
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString() != "")
+                        if (comRecordset[0].Fields["des_indir_fis"] != null && comRecordset[0].Fields["des_indir_fis"].Value.ToString() != "")
                         {
-                            if (((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString().Length > 70)
+                            if (comRecordset[0].Fields["des_indir_fis"].Value.ToString().Length > 70)
                             {
-                                cBIPostalAddress6.StrtNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString().Substring(0, 70);
+                                cBIPostalAddress6.StrtNm = comRecordset[0].Fields["des_indir_fis"].Value.ToString().Substring(0, 70);
                             }
                             else
                             {
-                                cBIPostalAddress6.StrtNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString();
+                                cBIPostalAddress6.StrtNm = comRecordset[0].Fields["des_indir_fis"].Value.ToString();
                             }
                         }
                         // The postal code is copied only when it has a value, so the element is
                         // left out otherwise.
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"].Value.ToString() != "" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"].Value.ToString()))
+                        if (comRecordset[0].Fields["cod_cap_fis"] != null && comRecordset[0].Fields["cod_cap_fis"].Value.ToString() != "" && !string.IsNullOrEmpty(comRecordset[0].Fields["cod_cap_fis"].Value.ToString()))
                         {
-                            cBIPostalAddress6.PstCd = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"].Value.ToString();
+                            cBIPostalAddress6.PstCd = comRecordset[0].Fields["cod_cap_fis"].Value.ToString();
                         }
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString() != "")
+                        if (comRecordset[0].Fields["des_localita_fis"] != null && comRecordset[0].Fields["des_localita_fis"].Value.ToString() != "")
                         {
-                            if (((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString().Length > 35)
+                            if (comRecordset[0].Fields["des_localita_fis"].Value.ToString().Length > 35)
                             {
-                                cBIPostalAddress6.TwnNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString().Substring(0, 35);
+                                cBIPostalAddress6.TwnNm = comRecordset[0].Fields["des_localita_fis"].Value.ToString().Substring(0, 35);
                             }
                             else
                             {
-                                cBIPostalAddress6.TwnNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString();
+                                cBIPostalAddress6.TwnNm = comRecordset[0].Fields["des_localita_fis"].Value.ToString();
                             }
                         }
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"] != null && ((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"].Value.ToString() != "")
+                        if (comRecordset[0].Fields["sig_prov_fis"] != null && comRecordset[0].Fields["sig_prov_fis"].Value.ToString() != "")
                         {
-                            cBIPostalAddress6.CtrySubDvsn = ((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"].Value.ToString();
+                            cBIPostalAddress6.CtrySubDvsn = comRecordset[0].Fields["sig_prov_fis"].Value.ToString();
                         }
                         cBIPartyIdentification3.PstlAdr = cBIPostalAddress6;
                     }
@@ -446,39 +446,39 @@ namespace RalnoRel
                     // issuer is written.
                     if (args.IndSoggettiSepa == "C")
                     {
-                        cBIGenericIdentification1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString();
+                        cBIGenericIdentification1.Id = comRecordset[0].Fields["cod_cuc"].Value.ToString();
                         cBIGenericIdentification1.Issr = "CBI";
                     }
                     else if (args.IndSoggettiSepa == "F")
                     {
-                        cBIGenericIdentification1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString();
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
+                        cBIGenericIdentification1.Id = comRecordset[0].Fields["cod_cfisc"].Value.ToString();
+                        if (comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
                         {
                             cBIGenericIdentification1.Issr = "ADE";
                         }
                     }
                     else if (args.IndSoggettiSepa == "I")
                     {
-                        cBIGenericIdentification1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["cod_piva"].Value.ToString();
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
+                        cBIGenericIdentification1.Id = comRecordset[0].Fields["cod_piva"].Value.ToString();
+                        if (comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
                         {
                             cBIGenericIdentification1.Issr = "ADE";
                         }
                     }
-                    else if (((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"] == null || ((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString() == "")
+                    else if (comRecordset[0].Fields["cod_cuc"] == null || comRecordset[0].Fields["cod_cuc"].Value.ToString() == "")
                     {
-                        if (((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"] == null || ((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString() == "")
+                        if (comRecordset[0].Fields["cod_cfisc"] == null || comRecordset[0].Fields["cod_cfisc"].Value.ToString() == "")
                         {
-                            cBIGenericIdentification1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["cod_piva"].Value.ToString();
-                            if (((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
+                            cBIGenericIdentification1.Id = comRecordset[0].Fields["cod_piva"].Value.ToString();
+                            if (comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
                             {
                                 cBIGenericIdentification1.Issr = "ADE";
                             }
                         }
                         else
                         {
-                            cBIGenericIdentification1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString();
-                            if (((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
+                            cBIGenericIdentification1.Id = comRecordset[0].Fields["cod_cfisc"].Value.ToString();
+                            if (comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value != System.DBNull.Value && comRecordset[0].Fields["CA_NAZIONI_CLFind_area_naz"].Value.ToString() == "0")
                             {
                                 cBIGenericIdentification1.Issr = "ADE";
                             }
@@ -486,13 +486,13 @@ namespace RalnoRel
                     }
                     else
                     {
-                        cBIGenericIdentification1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString();
+                        cBIGenericIdentification1.Id = comRecordset[0].Fields["cod_cuc"].Value.ToString();
                         cBIGenericIdentification1.Issr = "CBI";
                     }
                     CBIParty1Choice cBIParty1Choice = new CBIParty1Choice();
                     // flg_pers_fis "0" means a legal entity, so the identifier goes under
                     // organisation id. Any other value, including empty, files it under person id.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["flg_pers_fis"].Value.ToString() == "0")
+                    if (comRecordset[0].Fields["flg_pers_fis"].Value.ToString() == "0")
                     {
                         CBIOrganisationIdentification2 cBIOrganisationIdentification = new CBIOrganisationIdentification2();
                         cBIOrganisationIdentification.Item = cBIGenericIdentification1;
@@ -508,7 +508,7 @@ namespace RalnoRel
                     CBIAccountIdentification1 cBIAccountIdentification = new CBIAccountIdentification1();
                     // The creditor IBAN is written as stored. The checks above guard against
                     // DBNull and empty values.
-                    cBIAccountIdentification.IBAN = ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString();
+                    cBIAccountIdentification.IBAN = comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString();
                     CBICashAccount1 cBICashAccount = new CBICashAccount1();
                     cBICashAccount.Id = cBIAccountIdentification;
                     cBICreditTransferTransactionInformation.CdtrAcct = cBICashAccount;
@@ -522,16 +522,16 @@ namespace RalnoRel
                     cBICreditTransferTransactionInformation.RgltryRptg = list.ToArray();
                     // Unstructured remittance text is limited to 140 characters. Longer causali
                     // are cut.
-                    if (((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString().Length > 140)
+                    if (comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString().Length > 140)
                     {
                         cBICreditTransferTransactionInformation.RmtInf = new RemittanceInformation5();
                         cBICreditTransferTransactionInformation.RmtInf.Ustrd = new string[1]
-                        {((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString().Substring(0,140)};
+                        {comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString().Substring(0,140)};
                     }
                     else
                     {
                         cBICreditTransferTransactionInformation.RmtInf = new RemittanceInformation5();
-                        cBICreditTransferTransactionInformation.RmtInf.Ustrd = new string[1] { ((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString() };
+                        cBICreditTransferTransactionInformation.RmtInf.Ustrd = new string[1] { comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString() };
                     }
                     // Each transaction is appended to the batch list. The array is built only when
                     // the batch is closed.
@@ -547,7 +547,7 @@ namespace RalnoRel
                     // must skip the Fields read, which would fail there. Otherwise the next row's
                     // batch number is compared with the current one. This needs a cursor whose
                     // RecordCount is the real row count.
-                    if ((int)comRecordset[0].RecordCount == NumRiga || ((ADODB._Recordset)comRecordset[0]).Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
+                    if ((int)comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
                     {
                         // The array snapshot is taken when the batch closes, so the list can be
                         // recreated for the next batch.
@@ -931,7 +931,7 @@ namespace RalnoRel
                     // args.TipoCodiceRid. Any other value is kept as read.
                     if (tipoCodDeb.ToString() != "0")
                     {
-                        tipoCodDeb = ((ADODB._Recordset)comRecordset[0]).Fields["ind_tipo_cod_deb"].Value.ToString();
+                        tipoCodDeb = comRecordset[0].Fields["ind_tipo_cod_deb"].Value.ToString();
                     }
                     else
                     {
@@ -979,7 +979,7 @@ namespace RalnoRel
                         TrovatiErrori = true;
                     }
 
-                    if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()))
+                    if (string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "  Codice IBAN della banca del debitore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -987,7 +987,7 @@ namespace RalnoRel
 
                     // A BIC is required only for debtor IBANs outside IT and SM. The IBAN must be
                     // at least 2 characters long.
-                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()) && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && string.IsNullOrEmpty(comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         listWrn.Add(string.Empty, "    Codice BIC della banca del debitore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day).ToString(), string.Empty, "L");
                         TrovatiErrori = true;
@@ -1104,7 +1104,7 @@ namespace RalnoRel
 
                     // The same IT/SM rule as for credit transfers applies: the debtor BIC is
                     // written only for foreign IBANs that have one.
-                    if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()) && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+                    if (!string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()) && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "IT" && comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString().Substring(0, 2) != "SM" && !string.IsNullOrEmpty(comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
                     {
                         directDebitTransactionInformation.DbtrAgt = new Incassi.CBIBranchAndFinancialInstitutionIdentification3();
                         directDebitTransactionInformation.DbtrAgt.FinInstnId = new Incassi.CBIFinancialInstitutionIdentification5Choice();
@@ -1278,7 +1278,7 @@ namespace RalnoRel
                     // row.
                     comRecordset[0].MoveNext();
                     NumRigaSdd++; //24/07/2014 Numero progressivo della riga della scadenza del RID
-                    if ((int)comRecordset[0].RecordCount == NumRiga || ((ADODB._Recordset)comRecordset[0]).Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
+                    if ((int)comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
                     {
                         // The totals include every row of the batch across all its payment
                         // instructions.
@@ -1543,7 +1543,7 @@ namespace RalnoRel
         {
             // RecordCount == NumRiga must come first: after the last row the cursor is at EOF, and
             // reading Fields there would fail.
-            if ((int)comRecordset[0].RecordCount == NumRiga || ((ADODB._Recordset)comRecordset[0]).Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
+            if ((int)comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
             {
                 // The array is taken when the batch closes, so the shared list can be emptied at
                 // the next batch start.
@@ -1616,7 +1616,7 @@ namespace RalnoRel
             paymentIdentification1__1.InstrId = iNumeroScRi.ToString();
             // The id is num_scadenza-yyyyMMdd-batch, with trailing slashes trimmed, like the SEPA
             // transfers.
-            paymentIdentification1__1.EndToEndId = ((ADODB._Recordset)comRecordset[0]).Fields["num_scadenza"].Value.ToString() + "-" + ((DateTime)((ADODB._Recordset)comRecordset[0]).Fields["dat_scadenza"].Value).ToString("yyyy''MM''dd") + "-" + ((ADODB._Recordset)comRecordset[0]).Fields["cdn_dist_effetti"].Value.ToString();
+            paymentIdentification1__1.EndToEndId = comRecordset[0].Fields["num_scadenza"].Value.ToString() + "-" + ((DateTime)comRecordset[0].Fields["dat_scadenza"].Value).ToString("yyyy''MM''dd") + "-" + comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString();
             paymentIdentification1__1.EndToEndId = paymentIdentification1__1.EndToEndId.TrimEnd('/');
 
             creditTransferTransactionInformation10.PmtId = paymentIdentification1__1;
@@ -1624,7 +1624,7 @@ namespace RalnoRel
             BonificiEsteriXML.CategoryPurpose1Choice categoryPurpose1Choice = new BonificiEsteriXML.CategoryPurpose1Choice(); 
             categoryPurpose1Choice.ItemElementName = BonificiEsteriXML.ItemChoiceType.Cd;
             // Customer rows give OTHR, all others SUPP, like the SEPA transfers.
-            if (((ADODB._Recordset)comRecordset[0]).Fields["ind_clifor"].Value != System.DBNull.Value && ((ADODB._Recordset)comRecordset[0]).Fields["ind_clifor"].Value.ToString() == "C")
+            if (comRecordset[0].Fields["ind_clifor"].Value != System.DBNull.Value && comRecordset[0].Fields["ind_clifor"].Value.ToString() == "C")
             {
                 categoryPurpose1Choice.Item = "OTHR";
             }
@@ -1638,13 +1638,13 @@ namespace RalnoRel
             BonificiEsteriXML.ActiveOrHistoricCurrencyAndAmount activeOrHistoricCurrencyAndAmount = new BonificiEsteriXML.ActiveOrHistoricCurrencyAndAmount(); 
             // The currency comes from cod_iso. Rows without it were already flagged, and their
             // batch is not written.
-            if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_iso"].Value.ToString()))
+            if (!string.IsNullOrEmpty(comRecordset[0].Fields["cod_iso"].Value.ToString()))
             {
-                activeOrHistoricCurrencyAndAmount.Ccy = ((ADODB._Recordset)comRecordset[0]).Fields["cod_iso"].Value.ToString();
+                activeOrHistoricCurrencyAndAmount.Ccy = comRecordset[0].Fields["cod_iso"].Value.ToString();
             }
             // Same sign and rounding rule as the SEPA transfers: -99.995 becomes 100.00 with
             // banker's rounding, since 99.995 rounds to even.
-            decimal num = -(decimal)((ADODB._Recordset)comRecordset[0]).Fields["val_da_pagare_doc"].Value;
+            decimal num = -(decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
             num = System.Math.Round(num, 2);
             total += num;
             activeOrHistoricCurrencyAndAmount.Value = num;
@@ -1657,51 +1657,51 @@ namespace RalnoRel
             branchAndFinancialInstitutionIdentification4__3.FinInstnId = new BonificiEsteriXML.FinancialInstitutionIdentification7__3();
             // The creditor BIC is always written for foreign transfers. The checks treat an empty
             // BIC as an error.
-            branchAndFinancialInstitutionIdentification4__3.FinInstnId.BIC = ((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString();
+            branchAndFinancialInstitutionIdentification4__3.FinInstnId.BIC = comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString();
 
             creditTransferTransactionInformation10.CdtrAgt = branchAndFinancialInstitutionIdentification4__3;
 
             BonificiEsteriXML.PartyIdentification32__4 partyIdentification32__4 = new BonificiEsteriXML.PartyIdentification32__4();
-            partyIdentification32__4.Nm = ((ADODB._Recordset)comRecordset[0]).Fields["des_ragsoc"].Value.ToString();
+            partyIdentification32__4.Nm = comRecordset[0].Fields["des_ragsoc"].Value.ToString();
 
             // The address object is replaced for each row, so creditor addresses never leak from
             // one row to the next.
             postalAddress6 = new BonificiEsteriXML.PostalAddress6(); 
-            if (!String.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString()))
+            if (!String.IsNullOrEmpty(comRecordset[0].Fields["des_indir_fis"].Value.ToString()))
             {
-                if (((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString().Length > 70)
+                if (comRecordset[0].Fields["des_indir_fis"].Value.ToString().Length > 70)
                 {
-                    postalAddress6.StrtNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString().Substring(0, 70);
+                    postalAddress6.StrtNm = comRecordset[0].Fields["des_indir_fis"].Value.ToString().Substring(0, 70);
                 }
                 else
                 {
-                    postalAddress6.StrtNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_indir_fis"].Value.ToString();
+                    postalAddress6.StrtNm = comRecordset[0].Fields["des_indir_fis"].Value.ToString();
                 }
             }
-            if (!String.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"].Value.ToString()))
+            if (!String.IsNullOrEmpty(comRecordset[0].Fields["cod_cap_fis"].Value.ToString()))
             {
-                postalAddress6.PstCd = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cap_fis"].Value.ToString();
+                postalAddress6.PstCd = comRecordset[0].Fields["cod_cap_fis"].Value.ToString();
             }
-            if (!String.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString()))
+            if (!String.IsNullOrEmpty(comRecordset[0].Fields["des_localita_fis"].Value.ToString()))
             {
-                if (((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString().Length > 35)
+                if (comRecordset[0].Fields["des_localita_fis"].Value.ToString().Length > 35)
                 {
-                    postalAddress6.TwnNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString().Substring(0, 35);
+                    postalAddress6.TwnNm = comRecordset[0].Fields["des_localita_fis"].Value.ToString().Substring(0, 35);
                 }
                 else
                 {
-                    postalAddress6.TwnNm = ((ADODB._Recordset)comRecordset[0]).Fields["des_localita_fis"].Value.ToString();
+                    postalAddress6.TwnNm = comRecordset[0].Fields["des_localita_fis"].Value.ToString();
                 }
             }
-            if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"].Value.ToString()))
+            if (!string.IsNullOrEmpty(comRecordset[0].Fields["sig_prov_fis"].Value.ToString()))
             {
-                postalAddress6.CtrySubDvsn = ((ADODB._Recordset)comRecordset[0]).Fields["sig_prov_fis"].Value.ToString();
+                postalAddress6.CtrySubDvsn = comRecordset[0].Fields["sig_prov_fis"].Value.ToString();
             }
             // The creditor country comes from the creditor nation's ISO code, and is omitted when
             // empty.
-            if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFsig_iso"].Value.ToString()))
+            if (!string.IsNullOrEmpty(comRecordset[0].Fields["CA_NAZIONI_CLFsig_iso"].Value.ToString()))
             {
-                postalAddress6.Ctry = ((ADODB._Recordset)comRecordset[0]).Fields["CA_NAZIONI_CLFsig_iso"].Value.ToString();
+                postalAddress6.Ctry = comRecordset[0].Fields["CA_NAZIONI_CLFsig_iso"].Value.ToString();
             }
             partyIdentification32__4.PstlAdr = postalAddress6;
 
@@ -1710,28 +1710,28 @@ namespace RalnoRel
             string sIdTipoSoggetto;
             // The creditor id is the CUC, then the codice fiscale, then the partita IVA. The "CBI"
             // issuer is set only when the CUC was used.
-            if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString()))
+            if (!string.IsNullOrEmpty(comRecordset[0].Fields["cod_cuc"].Value.ToString()))
             {
-                sIdTipoSoggetto = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString();
+                sIdTipoSoggetto = comRecordset[0].Fields["cod_cuc"].Value.ToString();
             }
-            else if (!String.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString()))
+            else if (!String.IsNullOrEmpty(comRecordset[0].Fields["cod_cfisc"].Value.ToString()))
             {
-                sIdTipoSoggetto = ((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString();
+                sIdTipoSoggetto = comRecordset[0].Fields["cod_cfisc"].Value.ToString();
             }
             else
             {
-                sIdTipoSoggetto = ((ADODB._Recordset)comRecordset[0]).Fields["cod_piva"].Value.ToString();
+                sIdTipoSoggetto = comRecordset[0].Fields["cod_piva"].Value.ToString();
             }
 
             BonificiEsteriXML.Party6Choice__2 partyChoice = new BonificiEsteriXML.Party6Choice__2(); 
             // "0" files the id under organisation, anything else under person.
-            if (((ADODB._Recordset)comRecordset[0]).Fields["flg_pers_fis"].Value.ToString() == "0")
+            if (comRecordset[0].Fields["flg_pers_fis"].Value.ToString() == "0")
             {
                 // The returned debtor id object is replaced here, but only for organisation
                 // creditors.
                 genericOrganisationIdentification1__1 = new BonificiEsteriXML.GenericOrganisationIdentification1__1(); 
                 genericOrganisationIdentification1__1.Id = sIdTipoSoggetto;
-                if (!String.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString()))
+                if (!String.IsNullOrEmpty(comRecordset[0].Fields["cod_cuc"].Value.ToString()))
                 {
                     genericOrganisationIdentification1__1.Issr = "CBI";
                 }
@@ -1744,7 +1744,7 @@ namespace RalnoRel
                 // Person creditors get their own id object. The same CUC/issuer rule applies.
                 BonificiEsteriXML.GenericPersonIdentification1__1 genericPersonIdentification1__1 = new BonificiEsteriXML.GenericPersonIdentification1__1(); 
                 genericPersonIdentification1__1.Id = sIdTipoSoggetto;
-                if (!String.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString()))
+                if (!String.IsNullOrEmpty(comRecordset[0].Fields["cod_cuc"].Value.ToString()))
                 {
                     genericPersonIdentification1__1.Issr = "CBI";
                 }
@@ -1757,14 +1757,14 @@ namespace RalnoRel
             BonificiEsteriXML.AccountIdentification4Choice__2 accountIdentification4Choice__2 = new BonificiEsteriXML.AccountIdentification4Choice__2(); 
             // flg_cc_estero "0" means the account is an IBAN. Otherwise the same field is written
             // as a generic account id, so non-IBAN numbers can be stored in CO_SCADENZEcod_iban.
-            if (((ADODB._Recordset)comRecordset[0]).Fields["flg_cc_estero"].Value.ToString() == "0")
+            if (comRecordset[0].Fields["flg_cc_estero"].Value.ToString() == "0")
             {
-                accountIdentification4Choice__2.Item = ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString();
+                accountIdentification4Choice__2.Item = comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString();
             }
             else
             {
                 BonificiEsteriXML.GenericAccountIdentification1__1 genericAccountIdentification1__1 = new BonificiEsteriXML.GenericAccountIdentification1__1();
-                genericAccountIdentification1__1.Id = ((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString();
+                genericAccountIdentification1__1.Id = comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString();
                 accountIdentification4Choice__2.Item = genericAccountIdentification1__1;
             }
             BonificiEsteriXML.CashAccount16__2 cashAccount16__2 = new BonificiEsteriXML.CashAccount16__2();
@@ -1782,21 +1782,21 @@ namespace RalnoRel
 
             // Remittance text is mandatory in this message. When the causale is empty, the
             // EndToEndId is used instead.
-            if (!string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString()))
+            if (!string.IsNullOrEmpty(comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString()))
             {
                 // Remittance text is limited to 140 characters.
-                if (((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString().Length > 140)
+                if (comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString().Length > 140)
                 {
                     BonificiEsteriXML.RemittanceInformation5 remittanceInformation5 = new BonificiEsteriXML.RemittanceInformation5(); 
                     remittanceInformation5.Ustrd = new string[1]
-                        {((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString().Substring(0, 140)};
+                        {comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString().Substring(0, 140)};
                     
                     creditTransferTransactionInformation10.RmtInf = remittanceInformation5;
                 }
                 else
                 {
                     BonificiEsteriXML.RemittanceInformation5 remittanceInformation5 = new BonificiEsteriXML.RemittanceInformation5(); 
-                    remittanceInformation5.Ustrd = new string[1] { ((ADODB._Recordset)comRecordset[0]).Fields["des_cauvers_cbi"].Value.ToString() };
+                    remittanceInformation5.Ustrd = new string[1] { comRecordset[0].Fields["des_cauvers_cbi"].Value.ToString() };
                     creditTransferTransactionInformation10.RmtInf = remittanceInformation5;
                 }
             }
@@ -2110,27 +2110,27 @@ namespace RalnoRel
             
             // For foreign transfers the BIC is always required, unlike the SEPA flow, which
             // exempts IT and SM IBANs.
-            if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
+            if (string.IsNullOrEmpty(comRecordset[0].Fields["CA_AGENZIE_CLFsig_bic"].Value.ToString()))
             {
                 listWrn.Add(string.Empty, "    Codice BIC della banca del creditore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                 TrovatiErrori = true;
             }
             // At least one of CUC, codice fiscale and partita IVA is required, matching the order
             // used to pick the creditor id in the body.
-            if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cuc"].Value.ToString()) && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_cfisc"].Value.ToString()) && string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_piva"].Value.ToString()))
+            if (string.IsNullOrEmpty(comRecordset[0].Fields["cod_cuc"].Value.ToString()) && string.IsNullOrEmpty(comRecordset[0].Fields["cod_cfisc"].Value.ToString()) && string.IsNullOrEmpty(comRecordset[0].Fields["cod_piva"].Value.ToString()))
             {
                 listWrn.Add(string.Empty, "    Codice CUC, codice codice fiscale e partita iva del creditore non presenti. Deve essere presente almeno uno dei tre valori. ", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                 TrovatiErrori = true;
             }
             // Unlike the SEPA flow, this check also treats an empty IBAN, not only DBNull, as
             // missing.
-            if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["CO_SCADENZEcod_iban"].Value.ToString()))
+            if (string.IsNullOrEmpty(comRecordset[0].Fields["CO_SCADENZEcod_iban"].Value.ToString()))
             {
                 listWrn.Add(string.Empty, "    Codice IBAN della banca del creditore non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                 TrovatiErrori = true;
             }
             // The currency is mandatory because foreign transfers are not forced to EUR.
-            if (string.IsNullOrEmpty(((ADODB._Recordset)comRecordset[0]).Fields["cod_iso"].Value.ToString()))
+            if (string.IsNullOrEmpty(comRecordset[0].Fields["cod_iso"].Value.ToString()))
             {
                 listWrn.Add(string.Empty, "    Codice ISO della valuta di trasferimento non presente.", string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                 TrovatiErrori = true;
