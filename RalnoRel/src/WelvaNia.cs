@@ -1865,12 +1865,12 @@ namespace RalnoRel
         { 
             // The CUC of the batch's bank takes precedence. The company CUC is the fallback. An
             // empty result is reported by callers as a missing CUC.
-            string CUC = ((ADODB._Recordset)distEffetti).Fields["cod_cuc_banca"].Value.ToString(); // 24-11-2015 da portale
+            string CUC = distEffetti.Fields["cod_cuc_banca"].Value.ToString(); // 24-11-2015 da portale
             
             if (String.IsNullOrEmpty(CUC))
             {
                 // The company CUC is used only when the bank of the batch has none.
-                CUC = ((ADODB._Recordset)companyData).Fields["cod_cuc"].Value.ToString(); // 24-11-2015 da portale
+                CUC = companyData.Fields["cod_cuc"].Value.ToString(); // 24-11-2015 da portale
             }
             return CUC;
         }
