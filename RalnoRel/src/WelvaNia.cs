@@ -376,12 +376,12 @@ namespace RalnoRel
                     // val_da_pagare_doc is read with its sign flipped, so a payable stored as
                     // -150.456 becomes 150.456. It is then rounded to 2 decimals with the default
                     // banker's rounding: 150.456 gives 150.46, and 2.345 gives 2.34.
-                    decimal num = -(decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
-                    num = System.Math.Round(num, 2);
+                    decimal importo = -(decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
+                    importo = System.Math.Round(importo, 2);
                     // CtrlSum is the sum of the already rounded amounts, so it always equals the
                     // sum of the InstdAmt values written, for example 150.46 + 2.34 = 152.80.
-                    total += num;
-                    activeOrHistoricCurrencyAndAmount.Value = num;
+                    total += importo;
+                    activeOrHistoricCurrencyAndAmount.Value = importo;
                     totalScad++;
 
                     cBICreditTransferTransactionInformation.Amt = new CBIAmountType1();
@@ -559,7 +559,7 @@ namespace RalnoRel
                         cBIPaymentRequest.PmtInf = cBIPaymentInstructionInformation;
                         // File names follow the pattern BNI_<batch>_<yyyyMMdd>.xml. A second run
                         // on the same batch and date overwrites the file.
-                        string text = args.FilePath + "\\BNI_" + cdnDistEffetti + "_" + datDistEffetti + ".xml";
+                        string nomeFile = args.FilePath + "\\BNI_" + cdnDistEffetti + "_" + datDistEffetti + ".xml";
 
                         // The file is written only when no check of this batch raised
                         // TrovatiErrori. A batch with errors produces log lines but no file, and
@@ -567,15 +567,15 @@ namespace RalnoRel
                         if (!TrovatiErrori)
                         {
                             //Creazione e validazione del file Xml
-                            this.SerializeXML(text, cBIPaymentRequest);
-                            nomeFileOriginale = text;
+                            this.SerializeXML(nomeFile, cBIPaymentRequest);
+                            nomeFileOriginale = nomeFile;
                             System.Xml.Schema.XmlSchema schema = this.GetXmlSchemaBonifici();
                             // Validation runs on the file already on disk. If it raises an
                             // exception, the catch below renames that file to
                             // ERRATO_DISTINTA_<batch>.xml, and the batch is never added to
                             // listDistinte.
-                            this.elvoVo.ValidateXMLFromSchema(text, schema);
-                            listWrn.Add(string.Empty, " Creato file:  " + text, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
+                            this.elvoVo.ValidateXMLFromSchema(nomeFile, schema);
+                            listWrn.Add(string.Empty, " Creato file:  " + nomeFile, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                             // A batch is recorded only after serialization and validation both
                             // return, so listDistinte holds just the batches whose files passed
                             // the schema.
@@ -1021,10 +1021,10 @@ namespace RalnoRel
                     activeOrHistoricCurrencyAndAmount.Ccy = "EUR";
                     // Direct debits keep the stored sign (receivables are positive). Only credit
                     // transfers negate it.
-                    decimal num = (decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
-                    num = System.Math.Round(num, 2);
-                    total += num;
-                    activeOrHistoricCurrencyAndAmount.Value = num;
+                    decimal importo = (decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
+                    importo = System.Math.Round(importo, 2);
+                    total += importo;
+                    activeOrHistoricCurrencyAndAmount.Value = importo;
                     totalScad++;
 
                     directDebitTransactionInformation.InstdAmt = activeOrHistoricCurrencyAndAmount;
@@ -1292,19 +1292,19 @@ namespace RalnoRel
                         // and due date combination. NbOfTxs and CtrlSum cover all of them.
                         cBISDDReqLogMsg.PmtInf = paymentInstructionInformationList.ToArray();
                         // File names follow the pattern RID_<batch>_<yyyyMMdd>.xml.
-                        string text = args.FilePath + "\\RID_" + cdnDistEffetti + "_" + datDistEffetti + ".xml";
+                        string nomeFile = args.FilePath + "\\RID_" + cdnDistEffetti + "_" + datDistEffetti + ".xml";
                         if (!TrovatiErrori)
                         {
                             //Creazione e validazione del file Xml
-                            this.SerializeXML(text, cBISDDReqLogMsg);
+                            this.SerializeXML(nomeFile, cBISDDReqLogMsg);
                             // The path is remembered so that an exception during validation can
                             // rename this file.
-                            nomeFileOriginale = text;
+                            nomeFileOriginale = nomeFile;
                             System.Xml.Schema.XmlSchema schema = this.GetXmlSchemaRID();
                             // If validation raises an exception, the catch renames this file and
                             // the batch is not recorded.
-                            this.elvoVo.ValidateXMLFromSchema(text, schema);
-                            listWrn.Add(string.Empty, " Creato file:  " + text, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
+                            this.elvoVo.ValidateXMLFromSchema(nomeFile, schema);
+                            listWrn.Add(string.Empty, " Creato file:  " + nomeFile, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                             listDistinte.Add(cdnDistEffetti);
                             nomeFileOriginale = "";
                         }
@@ -1556,19 +1556,19 @@ namespace RalnoRel
                 cbiCrossBorderPamentRequestLogMsg.PmtInf = PmtInf;
                 // File names follow the pattern BNE_<batch>_<yyyyMMdd>.xml. The pattern matches
                 // BNI_ and RID_ of the other two formats.
-                string text = args.FilePath + "\\BNE_" + cdnDistEffetti + "_" + datDistEffetti + ".xml";
+                string nomeFile = args.FilePath + "\\BNE_" + cdnDistEffetti + "_" + datDistEffetti + ".xml";
 
                 // Only batches without data errors are serialized and validated.
                 if (!TrovatiErrori)
                 {
                     //Creazione e validazione del file Xml
-                    this.SerializeXML(text, cbiCrossBorderPamentRequestLogMsg);
+                    this.SerializeXML(nomeFile, cbiCrossBorderPamentRequestLogMsg);
                     // The path is remembered for the rename done by the catch in the caller.
-                    nomeFileOriginale = text;
+                    nomeFileOriginale = nomeFile;
                     System.Xml.Schema.XmlSchema schema = this.GetXmlSchemaBonificiEsteriXML();
                     // If validation raises an exception, the caller's catch renames this file.
-                    this.elvoVo.ValidateXMLFromSchema(text, schema);
-                    listWrn.Add(string.Empty, " Creato file:  " + text, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
+                    this.elvoVo.ValidateXMLFromSchema(nomeFile, schema);
+                    listWrn.Add(string.Empty, " Creato file:  " + nomeFile, string.Empty, string.Empty, "0", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).ToString(), string.Empty, "L");
                     // The batch is recorded only after validation returns without an exception.
                     listDistinte.Add(cdnDistEffetti);
                     nomeFileOriginale = "";
@@ -1644,10 +1644,10 @@ namespace RalnoRel
             }
             // Same sign and rounding rule as the SEPA transfers: -99.995 becomes 100.00 with
             // banker's rounding, since 99.995 rounds to even.
-            decimal num = -(decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
-            num = System.Math.Round(num, 2);
-            total += num;
-            activeOrHistoricCurrencyAndAmount.Value = num;
+            decimal importo = -(decimal)comRecordset[0].Fields["val_da_pagare_doc"].Value;
+            importo = System.Math.Round(importo, 2);
+            total += importo;
+            activeOrHistoricCurrencyAndAmount.Value = importo;
             totalScad++;
 
             creditTransferTransactionInformation10.Amt = new BonificiEsteriXML.AmountType3Choice(); 
