@@ -547,7 +547,7 @@ namespace RalnoRel
                     // must skip the Fields read, which would fail there. Otherwise the next row's
                     // batch number is compared with the current one. This needs a cursor whose
                     // RecordCount is the real row count.
-                    if ((int)comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
+                    if (comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
                     {
                         // The array snapshot is taken when the batch closes, so the list can be
                         // recreated for the next batch.
@@ -1278,7 +1278,7 @@ namespace RalnoRel
                     // row.
                     comRecordset[0].MoveNext();
                     NumRigaSdd++; //24/07/2014 Numero progressivo della riga della scadenza del RID
-                    if ((int)comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
+                    if (comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
                     {
                         // The totals include every row of the batch across all its payment
                         // instructions.
@@ -1543,7 +1543,7 @@ namespace RalnoRel
         {
             // RecordCount == NumRiga must come first: after the last row the cursor is at EOF, and
             // reading Fields there would fail.
-            if ((int)comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
+            if (comRecordset[0].RecordCount == NumRiga || comRecordset[0].Fields["cdn_dist_effetti"].Value.ToString() != cdnDistEffetti)
             {
                 // The array is taken when the batch closes, so the shared list can be emptied at
                 // the next batch start.
