@@ -43,10 +43,10 @@ namespace ZALVINIA.BELTETRA
         /// </summary>
         private void InitializeSoapTracer()
         {
-            bool test;
-            if (bool.TryParse(ConfigurationManager.AppSettings["SoapMessageTracer"], out test))
+            bool tracingEnabled;
+            if (bool.TryParse(ConfigurationManager.AppSettings["SoapMessageTracer"], out tracingEnabled))
             {
-                if (test == true)
+                if (tracingEnabled == true)
                 {
                     messageInspectorBehavior = new MessageInspectorBehavior();
                     soapMessageTracer = new SOAPMessageTracer(messageInspectorBehavior);
@@ -101,8 +101,8 @@ namespace ZALVINIA.BELTETRA
                     // Digest binds the credential hash to this ticket and the client IP the server
                     // reported. The order is lowercased user name, IP, uppercase hash, ticket.
                     // Changing the order or casing makes the server reject the digest.
-                    string appD = CalculateSHA1(Encoding.GetEncoding("ISO-8859-1").GetBytes(userName.ToLower() + dcTicket.ClientIPAddress + hash.ToUpper() + dcTicket.Ticket));
-                    AuthenticationOutputDC dcAuthentication = client.DigestAuthentication(new DigestAuthenticationInputDC { Digest = appD, Ticket = dcTicket.Ticket, UserName = userName });
+                    string digest = CalculateSHA1(Encoding.GetEncoding("ISO-8859-1").GetBytes(userName.ToLower() + dcTicket.ClientIPAddress + hash.ToUpper() + dcTicket.Ticket));
+                    AuthenticationOutputDC dcAuthentication = client.DigestAuthentication(new DigestAuthenticationInputDC { Digest = digest, Ticket = dcTicket.Ticket, UserName = userName });
 
                     // Stores the token that UploadDocument sends together with the user name on every
                     // upload.
@@ -367,13 +367,13 @@ namespace ZALVINIA.BELTETRA
                     MessageHeader header = MessageHeader.CreateHeader("Language", "KnosCSServices", "it");
                     OperationContext.Current.OutgoingMessageHeaders.Add(header);
 
-                    var userIndentityInput = new UserIdentityInputDC()
+                    var userIdentityInput = new UserIdentityInputDC()
                     {
                         SecurityToken = this.securityToken,
                         Username = this.userName
                     };
 
-                    var uploadPdIOutput = fileTransferClient.UploadTypedPdI(userIndentityInput, uploadTypedPdIInputDC);
+                    var uploadPdIOutput = fileTransferClient.UploadTypedPdI(userIdentityInput, uploadTypedPdIInputDC);
                     return uploadPdIOutput;
                 }
             }
