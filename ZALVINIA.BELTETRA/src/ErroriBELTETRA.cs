@@ -75,11 +75,11 @@ namespace ZALVINIA.BELTETRA
             // Example: for "Error. Fault Code: 1234 bad" the marker is at 7. The five characters
             // from 18 (7 plus the marker's 11) are " 1234", trimmed to "1234" when no code was
             // found yet. The description becomes "Fault Code: 1234 bad".
-            int id = desErr.IndexOf("Fault Code:", StringComparison.OrdinalIgnoreCase);
-            if (id >= 0) {
+            int faultCodeIndex = desErr.IndexOf("Fault Code:", StringComparison.OrdinalIgnoreCase);
+            if (faultCodeIndex >= 0) {
                 if(numErr =="")
-                    numErr     = desErr.Substring(id + 11, Math.Min(5, desErr.Length - id - 11)).Trim();
-                desErr    = desErr.Substring(id);
+                    numErr     = desErr.Substring(faultCodeIndex + 11, Math.Min(5, desErr.Length - faultCodeIndex - 11)).Trim();
+                desErr    = desErr.Substring(faultCodeIndex);
             }
             Add(numErr,desErr, ex.Source,"",rowErr, DateTime.Now.ToString("dd/MM/yyyy"),"0");
         }
