@@ -310,9 +310,7 @@ namespace ZALVINIA.BELTETRA
             }
 
             string uri = BuildUri(serviceName, baseAddress, protocol, messageEncoder);
-            EndpointAddress address = new EndpointAddress(uri);
-            
-            return address;
+            return new EndpointAddress(uri);
         }
 
         /// <summary>
@@ -373,8 +371,7 @@ namespace ZALVINIA.BELTETRA
                         Username = this.userName
                     };
 
-                    var uploadPdIOutput = fileTransferClient.UploadTypedPdI(userIdentityInput, uploadTypedPdIInputDC);
-                    return uploadPdIOutput;
+                    return fileTransferClient.UploadTypedPdI(userIdentityInput, uploadTypedPdIInputDC);
                 }
             }
         }
@@ -472,7 +469,6 @@ namespace ZALVINIA.BELTETRA
         /// <returns>Oggetto specifico al tipo documento da inviare tramite il servizio WCF</returns>
         private PdIBase AssegnaDatiFattureEmesse(Document document)
         {
-            PdIBase retPdIBase;
             PdI2001DC fattureEmesse = new PdI2001DC();
             fattureEmesse.CodiceDestinatario = document.CodiceDestinatario;
             fattureEmesse.DataEmissione = document.DataDocumento;
@@ -500,13 +496,12 @@ namespace ZALVINIA.BELTETRA
             fattureEmesse.Testo1 = null;
             fattureEmesse.Testo2 = null;
             fattureEmesse.Testo3 = null;
-            retPdIBase = fattureEmesse;
 
             // The recipient is copied after the object is built; a null SoggettoDestinatario
             // throws NullReferenceException.
             document.SoggettoDestinatario.CopyTo(fattureEmesse.SoggettoDestinatario);
 
-            return retPdIBase;
+            return fattureEmesse;
         }
 
         /// <summary>
@@ -516,8 +511,6 @@ namespace ZALVINIA.BELTETRA
         /// <returns>Oggetto specifico al tipo documento da inviare tramite il servizio WCF</returns>
         private PdIBase AssegnaDatiFatturePA(Document document)
         {
-            PdIBase retPdIBase;
-
             // Strips up to two extensions, so "IT01_FPR.xml.p7m" gives "IT01_FPR". Names with more
             // dots keep the rest.
             String sNomeFileOriginale = System.IO.Path.GetFileNameWithoutExtension(document.FileName);
@@ -554,16 +547,13 @@ namespace ZALVINIA.BELTETRA
                 PecDestinatario = document.PecDestinatario
             };
 
-            retPdIBase = fattureEmessePA;
-
             document.SoggettoDestinatario.CopyTo(fattureEmessePA.SoggettoDestinatario);
 
-            return retPdIBase;
+            return fattureEmessePA;
         }
 
         private PdIBase AssegnaDatiDDTEmessi(Document document)
         {
-            PdIBase retPdIBase;
             PdI2005DC ddtEmessi = new PdI2005DC ();
             ddtEmessi.DataEmissione = document.DataDocumento;
             ddtEmessi.DataOra1 = null;
@@ -589,16 +579,13 @@ namespace ZALVINIA.BELTETRA
             ddtEmessi.Testo2 = null;
             ddtEmessi.Testo3 = null;
 
-            retPdIBase = ddtEmessi;
-
             document.SoggettoDestinatario.CopyTo(ddtEmessi.SoggettoDestinatario);
 
-            return retPdIBase;
+            return ddtEmessi;
         }
 
         private PdIBase AssegnaDatiBolleEmesse(Document document)
         {
-            PdIBase retPdIBase;
             PdI2007DC BolleEmesse = new PdI2007DC ();
             BolleEmesse.DataEmissione = document.DataDocumento;
             BolleEmesse.DataOra1 = null;
@@ -623,16 +610,14 @@ namespace ZALVINIA.BELTETRA
             BolleEmesse.Testo1 = null;
             BolleEmesse.Testo2 = null;
             BolleEmesse.Testo3 = null;
-            retPdIBase = BolleEmesse;
 
             document.SoggettoDestinatario.CopyTo(BolleEmesse.SoggettoDestinatario);
 
-            return retPdIBase;
+            return BolleEmesse;
         }
 
         private PdIBase AssegnaDatiLibroGiornale(Document document)
         {
-            PdIBase retPdIBase;
             PdI2009DC LibroGiornale = new PdI2009DC ();
             LibroGiornale.DataFine = document.DataFine;
             LibroGiornale.DataInizio = document.DataInizio;
@@ -657,13 +642,11 @@ namespace ZALVINIA.BELTETRA
             LibroGiornale.Testo1 = null;
             LibroGiornale.Testo2 = null;
             LibroGiornale.Testo3 = null;
-            retPdIBase = LibroGiornale;
-            return retPdIBase;
+            return LibroGiornale;
         }
 
         private PdIBase AssegnaDatiRegistroIva(Document document)
         {
-            PdIBase retPdIBase;
             PdI2010DC RegistroIva = new PdI2010DC ();
             RegistroIva.DataFine = document.DataFine;
             RegistroIva.DataInizio = document.DataInizio;
@@ -690,13 +673,11 @@ namespace ZALVINIA.BELTETRA
             RegistroIva.Testo2 = null;
             RegistroIva.Testo3 = null;
             RegistroIva.Tipo = document.Tipo;
-            retPdIBase = RegistroIva;
-            return retPdIBase;
+            return RegistroIva;
         }
 
         private PdIBase AssegnaDatiMastrini(Document document)
         {
-            PdIBase retPdIBase;
             PdI2011DC Mastrini = new PdI2011DC ();
             Mastrini.DataFine = document.DataFine;
             Mastrini.DataInizio = document.DataInizio;
@@ -722,13 +703,11 @@ namespace ZALVINIA.BELTETRA
             Mastrini.Testo2 = null;
             Mastrini.Testo3 = null;
             Mastrini.Tipo = document.Tipo;
-            retPdIBase = Mastrini;
-            return retPdIBase;
+            return Mastrini;
         }
 
         private PdIBase AssegnaDatiLibroCespiti(Document document)
         {
-            PdIBase retPdIBase;
             PdI2012DC libroCespiti = new PdI2012DC ();
             libroCespiti.DataFine = document.DataFine;
             libroCespiti.DataInizio = document.DataInizio;
@@ -754,13 +733,11 @@ namespace ZALVINIA.BELTETRA
             libroCespiti.Testo2 = null;
             libroCespiti.Testo3 = null;
             libroCespiti.Tipo = document.Tipo;
-            retPdIBase = libroCespiti;
-            return retPdIBase;
+            return libroCespiti;
         }
 
         private PdIBase AssegnaDatiGiornaleMagazzino(Document document)
         {
-            PdIBase retPdIBase;
             PdI2013DC GiornaleMagazzino = new PdI2013DC ();
             GiornaleMagazzino.DataFine = document.DataFine;
             GiornaleMagazzino.DataInizio = document.DataInizio;
@@ -786,13 +763,11 @@ namespace ZALVINIA.BELTETRA
             GiornaleMagazzino.Testo2 = null;
             GiornaleMagazzino.Testo3 = null;
             GiornaleMagazzino.Tipo = document.Tipo;
-            retPdIBase = GiornaleMagazzino;
-            return retPdIBase;
+            return GiornaleMagazzino;
         }
 
         private PdIBase AssegnaDatiLibroInventari(Document document)
         {
-            PdIBase retPdIBase;
             PdI2015DC LibroInventari = new PdI2015DC ();
             LibroInventari.DataFine = document.DataFine;
             LibroInventari.DataInizio = document.DataInizio;
@@ -818,13 +793,11 @@ namespace ZALVINIA.BELTETRA
             LibroInventari.Testo2 = null;
             LibroInventari.Testo3 = null;
             LibroInventari.Tipo = document.Tipo;
-            retPdIBase = LibroInventari;
-            return retPdIBase;
+            return LibroInventari;
         }
 
         private PdIBase AssegnaDatiBilancioEsercizio(Document document)
         {
-            PdIBase retPdIBase;
             PdI2016DC bilancioEsercizio = new PdI2016DC ();
             bilancioEsercizio.DataFine = document.DataFine;
             bilancioEsercizio.DataInizio = document.DataInizio;
@@ -852,8 +825,7 @@ namespace ZALVINIA.BELTETRA
             bilancioEsercizio.DescrizioneDocumento = document.Tipo;
             bilancioEsercizio.EsercizioFiscale = document.Esercizio;
             bilancioEsercizio.DenominazioneSoggetto = document.SoggettoTitolare.RagioneSociale;
-            retPdIBase = bilancioEsercizio;
-            return retPdIBase;
+            return bilancioEsercizio;
         }
 
         /// <summary>

@@ -38,8 +38,7 @@ namespace ZALVINIA.BELTETRA
             StackTrace st = new StackTrace(ex, true);
             StackFrame sf = st.GetFrame(0);
             string rowErr = sf != null ? sf.GetFileLineNumber().ToString() : "0";
-            string numErr;
-            numErr = "";
+            string numErr = "";
             // The Win32Exception check comes first, so with an outer COMException and an inner
             // Win32Exception the Win32 code wins. COM codes are read only when no Win32 code was
             // found. ErrorCode is the HRESULT from ExternalException, not NativeErrorCode.
