@@ -264,7 +264,7 @@ namespace ZALVINIA.BELTETRA
         {
             CustomBinding customBinding = new CustomBinding();
             customBinding.Elements.Add(new BinaryMessageEncodingBindingElement());
-            customBinding.Elements.Add(IsTestAddress() ? (TransportBindingElement)new HttpTransportBindingElement() : (TransportBindingElement)new HttpsTransportBindingElement());
+            customBinding.Elements.Add(IsTestAddress() ? new HttpTransportBindingElement() : new HttpsTransportBindingElement());
 
 
             return customBinding;
@@ -281,7 +281,7 @@ namespace ZALVINIA.BELTETRA
             MtomMessageEncodingBindingElement mtomMessageEncodingBindingElement = new MtomMessageEncodingBindingElement();
             mtomMessageEncodingBindingElement.MessageVersion = MessageVersion.Soap12;
             customBinding.Elements.Add(mtomMessageEncodingBindingElement);
-            customBinding.Elements.Add(IsTestAddress() ? (TransportBindingElement)new HttpTransportBindingElement() : (TransportBindingElement)new HttpsTransportBindingElement());
+            customBinding.Elements.Add(IsTestAddress() ? new HttpTransportBindingElement() : new HttpsTransportBindingElement());
 
             return customBinding;
         }
