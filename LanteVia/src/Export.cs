@@ -149,7 +149,7 @@ namespace LanteVia
 	internal class ExportSepa
 	{
 		/// <summary>
-		/// These lists are recreated at the start of each DoExport, so every call returns only
+		/// These lists are cleared at the start of each DoExport, so every call returns only
 		/// its own entries.
 		/// </summary>
 		private ElvoVo.ElvoVo elvoVo = new ElvoVo.ElvoVo();
@@ -178,10 +178,10 @@ namespace LanteVia
 
         public void DoExportSepa(ISepaParameters args, System.Array comRecordset, ref string[,] arrayErrori, ref string[,] arrayWarning, ref string[,] arrayMndtId, ref string[] arrayDistinte)
 		{
-			listErr = new ErroriSepaList();
-			listWrn = new WarningSepaList();
-			listMndtId = new MandatiSepaList();
-			listDistinte = new DistinteSepaList();
+			listErr.Clear();
+			listWrn.Clear();
+			listMndtId.Clear();
+			listDistinte.Clear();
 			try
 			{
 				Dictionary<string, string> objectParam = elvoVo.CreateParameterDictionary(args.Specializer);
