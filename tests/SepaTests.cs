@@ -17,6 +17,10 @@ namespace BackEnd.Tests
     {
         private const string Company = "des_ragsoc|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis|sig_iso|sig_iso_res|cod_cfisc|cod_piva|cod_cuc";
         private const string Fields7 = "cdn_dist_effetti|dat_distinta|cod_banca|cod_agenzia|cod_cuc_banca|CA_AGENZIEcod_abi|CO_AGENZIA_AZIsig_iban|CO_AGENZIA_AZIsig_bban|cod_rifer_mit|cod_sia|ind_metodo_pag|num_scadenza|dat_scadenza|cod_clifor|CA_AGENZIE_CLFcod_banca|cod_cuc|cod_cfisc|cod_piva|CO_SCADENZEcod_iban|CA_AGENZIE_CLFsig_bic|ind_clifor|val_da_pagare_doc|des_ragsoc|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis|CA_NAZIONI_CLFind_area_naz|flg_pers_fis|des_cauvers_cbi";
+        private const string Fields9 = "cdn_dist_effetti|dat_distinta|cod_banca|cod_agenzia|cod_cuc_banca|CO_AGENZIA_AZIsig_iban|CO_AGENZIA_AZIsig_bban|id_creditore|CA_BANCHEcod_abi|cod_rifer_mit|cod_sia|SeqTp|dat_scadenza|ind_tipo_cod_deb|num_scadenza|cod_clifor|CA_AGENZIE_CLFcod_banca|cod_cli_deb|dat_sott_mand|CO_SCADENZEcod_iban|CA_AGENZIE_CLFsig_bic|des_cauvers_cbi|val_da_pagare_doc|cod_id_mand_sepa|cod_id_mand_util|cod_cfisc|cod_piva|cdn_appalto|des_ragsoc|cdn_sede_amm|des_indir|cod_cap|des_localita|sig_prov|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis";
+        private const string CompanyRow = "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X";
+        // A type 7 batch of one valid row.
+        private const string Row101 = "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12";
 
         private readonly string dir = Path.Combine(Path.GetTempPath(), "sepa-" + Guid.NewGuid().ToString("N"));
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -44,7 +48,7 @@ namespace BackEnd.Tests
             Export("7", Rows(Fields7,
                 "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.456|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12",
                 "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B20|||DE811234567|DE89370400440532013000|COBADEFFXXX|F|-2.345|Muller GmbH|Hauptstrasse 1|10115|Berlin||1|0|Rechnung 7"),
-                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+                Rows(Company, CompanyRow));
 
             Assert.Empty(Column(errors, 1));
             Assert.Equal(new[] { "101" }, batches);
@@ -62,7 +66,7 @@ namespace BackEnd.Tests
         public void Type7_company_without_tax_code_is_identified_by_its_VAT_number()
         {
             Export("7", Rows(Fields7,
-                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12"),
+                Row101),
                 Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT||09876543210|AZ12345X"));
 
             XDocument doc = Valid("BNI_101_20240131.xml", "WelvaNia.CBIPaymentRequest.00.04.00.xsd");
@@ -72,10 +76,10 @@ namespace BackEnd.Tests
         [Fact]
         public void Type9_writes_direct_debit_file_and_returns_mandates()
         {
-            Export("9", Rows("cdn_dist_effetti|dat_distinta|cod_banca|cod_agenzia|cod_cuc_banca|CO_AGENZIA_AZIsig_iban|CO_AGENZIA_AZIsig_bban|id_creditore|CA_BANCHEcod_abi|cod_rifer_mit|cod_sia|SeqTp|dat_scadenza|ind_tipo_cod_deb|num_scadenza|cod_clifor|CA_AGENZIE_CLFcod_banca|cod_cli_deb|dat_sott_mand|CO_SCADENZEcod_iban|CA_AGENZIE_CLFsig_bic|des_cauvers_cbi|val_da_pagare_doc|cod_id_mand_sepa|cod_id_mand_util|cod_cfisc|cod_piva|cdn_appalto|des_ragsoc|cdn_sede_amm|des_indir|cod_cap|des_localita|sig_prov|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis",
+            Export("9", Rows(Fields9,
                 "201|2024-03-01|B01|A01||IT60X0542811101000000123456||IT12ZZZ0000001234567890|05428|RIF01|A1B2C|1|2024-03-10|1|11|C001|B10|C001|2023-11-15|IT02L1234512345123456789012||Canone|120.50|MND-C001-01||VRDGPP70B02L219Y||APP1|Verdi Giuseppe|0|||||Corso Francia 8|10138|Torino|TO",
                 "201|2024-03-01|B01|A01||IT60X0542811101000000123456||IT12ZZZ0000001234567890|05428|RIF01|A1B2C|2|2024-03-10|0|12|C002|B20||2022-05-20|FR1420041010050500013M02606|PSSTFRPPXXX|Canone|80|||||APP2|Durand SARL|7|Rue de Lyon 4|75012|Paris||Rue Neuve 1|75001|Paris|"),
-                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+                Rows(Company, CompanyRow));
 
             Assert.Empty(Column(errors, 1));
             Assert.Equal(new[] { "201" }, batches);
@@ -98,7 +102,7 @@ namespace BackEnd.Tests
             Export("C", Rows("cdn_dist_effetti|dat_distinta|cod_banca|cod_agenzia|cod_cuc_banca|CA_AGENZIEcod_abi|CO_AGENZIA_AZIsig_iban|CO_AGENZIA_AZIsig_bban|cod_rifer_mit|cod_sia|ind_metodo_pag|num_scadenza|dat_scadenza|cod_clifor|CA_AGENZIE_CLFcod_banca|CA_AGENZIE_CLFsig_bic|cod_cuc|cod_cfisc|cod_piva|CO_SCADENZEcod_iban|cod_iso|ind_clifor|val_da_pagare_doc|des_ragsoc|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis|CA_NAZIONI_CLFsig_iso|flg_pers_fis|flg_cc_estero|des_cauvers_cbi",
                 "301|2024-04-15|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|21|2024-04-20|F101|B40|CHASUS33XXX|||US123456789|US00021000021123456789|USD|F|-2500.75|Acme Corp|1 Main Street|10001|New York|NY|US|0|1|Invoice 88",
                 "301|2024-04-15|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|22|2024-04-20|F102|B50|UBSWCHZH80A||CH-123.456.789||CH9300762011623852957|CHF|F|-800|Berner AG|Bahnhofstrasse 2|8001|Zurich||CH|1|0|"),
-                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+                Rows(Company, CompanyRow));
 
             Assert.Empty(Column(errors, 1));
             Assert.Equal(new[] { "301" }, batches);
@@ -115,7 +119,7 @@ namespace BackEnd.Tests
         public void Batch_without_CUC_ends_with_errors_and_the_next_batch_is_still_written()
         {
             Export("7", Rows(Fields7,
-                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12",
+                Row101,
                 "102|2024-01-31|B02|A02|BK98765Y|03069|IT40S0306909606100000012345||RIF02|A1B2C|1|2|2024-02-05|F002|B20||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-10|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13"),
                 Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|"));
 
@@ -132,8 +136,8 @@ namespace BackEnd.Tests
         public void Empty_Specializer_gives_one_error_and_does_not_run_the_module()
         {
             Export("7", Rows(Fields7,
-                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12"),
-                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"), "");
+                Row101),
+                Rows(Company, CompanyRow), "");
 
             Assert.Equal(new[] { "ElvoVo.CreateParameterDictionary: Root element is missing." }, Column(errors, 1));
             Assert.Equal(new[] { "LanteVia.DoExportSepa" }, Column(errors, 2));
@@ -145,9 +149,9 @@ namespace BackEnd.Tests
         [Fact]
         public void A_second_DoExport_on_the_same_object_returns_only_its_own_results()
         {
-            Recordset company = Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X");
+            Recordset company = Rows(Company, CompanyRow);
             Export("7", Rows(Fields7,
-                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12"), company);
+                Row101), company);
             Export("7", Rows(Fields7,
                 "102|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-10|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13"), company);
 
@@ -159,12 +163,12 @@ namespace BackEnd.Tests
         public void Empty_creditor_IBAN_is_reported_and_the_next_batch_is_still_written()
         {
             Recordset rows = Rows(Fields7,
-                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12",
+                Row101,
                 "102|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-10|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13");
             rows.MoveFirst();
             rows.Fields["CO_SCADENZEcod_iban"].Value = "";
             rows.MoveNext();
-            Export("7", rows, Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+            Export("7", rows, Rows(Company, CompanyRow));
 
             Assert.Equal(new[] { "102" }, batches);
             Assert.StartsWith("*****FINE CON ERRORI ", Column(errors, 1).Single());
@@ -175,9 +179,9 @@ namespace BackEnd.Tests
         public void A_failing_batch_leaves_the_file_of_an_earlier_batch_as_written()
         {
             Export("7", Rows(Fields7,
-                "101|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|1|2024-02-05|F001|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F|-150.45|Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 12",
+                Row101,
                 "102|2024-01-31|B01|A01||05428|IT60X0542811101000000123456||RIF01|A1B2C|1|2|2024-02-05|F002|B10||BNCLRA80A01F205X||IT02L1234512345123456789012||F||Bianchi Luca|Via Verdi 3|10121|Torino|TO|0|1|Fattura 13"),
-                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+                Rows(Company, CompanyRow));
 
             Assert.Equal(new[] { "101" }, batches);
             Assert.Equal(new[] { "BNI_101_20240131.xml" }, Directory.GetFiles(dir).Select(Path.GetFileName));
@@ -186,10 +190,10 @@ namespace BackEnd.Tests
         [Fact]
         public void Type9_next_batch_with_the_same_due_date_opens_its_own_instruction()
         {
-            Export("9", Rows("cdn_dist_effetti|dat_distinta|cod_banca|cod_agenzia|cod_cuc_banca|CO_AGENZIA_AZIsig_iban|CO_AGENZIA_AZIsig_bban|id_creditore|CA_BANCHEcod_abi|cod_rifer_mit|cod_sia|SeqTp|dat_scadenza|ind_tipo_cod_deb|num_scadenza|cod_clifor|CA_AGENZIE_CLFcod_banca|cod_cli_deb|dat_sott_mand|CO_SCADENZEcod_iban|CA_AGENZIE_CLFsig_bic|des_cauvers_cbi|val_da_pagare_doc|cod_id_mand_sepa|cod_id_mand_util|cod_cfisc|cod_piva|cdn_appalto|des_ragsoc|cdn_sede_amm|des_indir|cod_cap|des_localita|sig_prov|des_indir_fis|cod_cap_fis|des_localita_fis|sig_prov_fis",
+            Export("9", Rows(Fields9,
                 "201|2024-03-01|B01|A01||IT60X0542811101000000123456||IT12ZZZ0000001234567890|05428|RIF01|A1B2C||2024-03-10|1|11|C001|B10|C001|2023-11-15|IT02L1234512345123456789012||Canone|120.50|MND-C001-01||VRDGPP70B02L219Y||APP1|Verdi Giuseppe|0|||||Corso Francia 8|10138|Torino|TO",
                 "202|2024-03-01|B01|A01||IT60X0542811101000000123456||IT12ZZZ0000001234567890|05428|RIF01|A1B2C||2024-03-10|1|12|C001|B10|C001|2023-11-15|IT02L1234512345123456789012||Canone|80|MND-C001-01||VRDGPP70B02L219Y||APP1|Verdi Giuseppe|0|||||Corso Francia 8|10138|Torino|TO"),
-                Rows(Company, "Rossi Srl|Via Roma 10|20121|Milano|MI|IT|IT|01234567890|01234567890|AZ12345X"));
+                Rows(Company, CompanyRow));
 
             Assert.Equal(new[] { "201", "202" }, batches);
             XDocument doc = Valid("RID_202_20240301.xml", "WelvaNia.CBISDDReqLogMsg.00.01.00.xsd");
