@@ -101,6 +101,11 @@ namespace BackEnd.Tests
             Assert.Null(Stored("products.xml", "/products/product[ItemSKU='SKU1']/Price2"));
             Assert.Equal("true", Stored("products.xml", "/products/product[ItemSKU='SKU1']/SaleIfOutOfStock"));
             Assert.Equal("Rosso", Stored("characteristics.xml", "/characteristics/set[@sku='SKU1']/characteristic[Name='Colore']/Value"));
+
+            // A fractional weight is rounded to whole kilograms, and the row is still sent.
+            service.ItemsExport(Table(ItemColumns, new[] { "cod_art=A2", "prg_art=1", "cod_agg=SKU2", "prc_iva=22", "qta_peso_lordo_kg=0.5" }), Table(PriceColumns), images);
+            Assert.Null(service.Errors);
+            Assert.Equal("1", Stored("products.xml", "/products/product[ItemSKU='SKU2']/Weight"));
         }
 
         [Fact]

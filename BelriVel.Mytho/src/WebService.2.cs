@@ -98,7 +98,7 @@ namespace BelriVel.Mytho
                                             product.SaleIfOutOfStock = true;
                                             product.SaleIfOutOfStockScenario = 0;
                                             product.ShowDaysToship = false;
-                                            product.Weight = Convert.ToInt32(dataRow["qta_peso_lordo_kg"]);
+                                            product.Weight = (int)Math.Round(Convert.ToDouble(dataRow["qta_peso_lordo_kg"]), MidpointRounding.AwayFromZero);
                                             product.ProductLanguage = "it";
                                             // Price index "1" to "4" selects the suffixed price
                                             // columns for Price to Price3. A null result leaves

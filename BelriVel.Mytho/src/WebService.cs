@@ -191,10 +191,9 @@ namespace BelriVel.Mytho
                                     newproduct.SaleIfOutOfStock = true;
                                     newproduct.SaleIfOutOfStockScenario = 0;
                                     newproduct.ShowDaysToship = false;
-                                    // Convert.ToInt32 on text accepts only whole numbers, so a
-                                    // weight such as "1.5" throws FormatException and ends the
-                                    // batch.
-                                    newproduct.Weight = Convert.ToInt32(rw["qta_peso_lordo_kg"]);
+                                    // The shop takes whole kilograms, so a weight such as "1.5"
+                                    // is rounded, halves away from zero.
+                                    newproduct.Weight = (int)Math.Round(Convert.ToDouble(rw["qta_peso_lordo_kg"]), MidpointRounding.AwayFromZero);
                                     newproduct.ProductLanguage = "it";
                                     // Shop price levels are taken from price table column sets
                                     // shifted by one: Price reads the ...1 columns, Price1 reads
